@@ -1,7 +1,7 @@
 namespace NationalInstruments.RFmx.WcdmaMX.Internal
 {
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static class RFmxWcdmaMXNativeMethods
+	internal static partial class RFmxWcdmaMXNativeMethods
 	{
 		private const string NativeDllName32 = "niRFmxWCDMA.dll";
 		private const string NativeDllName64 = "niRFmxWCDMA.dll";
