@@ -159,10 +159,6 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
     /// <summary>The native handle of a session; releasing it closes the session.</summary>
     public sealed class RFmxInstrMXHandle : SafeHandle
     {
-        public RFmxInstrMXHandle() : base(IntPtr.Zero, true)
-        {
-        }
-
         internal RFmxInstrMXHandle(IntPtr handle) : base(IntPtr.Zero, handle != IntPtr.Zero)
         {
             SetHandle(handle);
