@@ -52,7 +52,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Tests
         }
 
         [Fact]
-        public void TheObsoleteAnalyzeCallsReportAveragingDone()
+        public void TheObsoleteAnalyzeCallsReportAveragingDoneAndAMissingRecordIsRefused()
         {
             using (RFmxInstrMX instr = TestSessions.Open())
             {
@@ -60,6 +60,8 @@ namespace NationalInstruments.RFmx.WcdmaMX.Tests
 
                 wcdma.AnalyzeIQ("", "a", IQ(new ComplexSingle(1, 0)), true, out bool iqDone);
                 wcdma.AnalyzeSpectrum("", "b", new Spectrum<float>(1), true, out bool spectrumDone);
+                var error = Assert.Throws<RFmxException>(() => wcdma.AnalyzeIQ1Waveform("", "missing", null, true, 0));
+                Assert.Contains("-380005", error.Message);
                 wcdma.GetAllNamedResultNames("", out string[] resultNames, out bool defaultResultExists);
 
                 Assert.True(iqDone && spectrumDone);

@@ -1203,7 +1203,7 @@ static int32_t analyze(void *h, const char *sel, const char *resultName, double 
     lock();
     int32_t rc = resolve(h, sel, &c);
     if (rc) return unlock_ret(rc);
-    if (n < 0 || (n > 0 && !data)) return unlock_ret(fail(c.s, ERR_ARG, n < 0 ? "negative array size" : "data is NULL"));
+    if (n < 0 || !data) return unlock_ret(fail(c.s, ERR_ARG, n < 0 ? "negative array size" : "the record is missing (NULL)"));
     ComplexSingle *y = malloc((size_t)(n ? n : 1) * sizeof *y);
     if (!y) abort();
     for (int32_t k = 0; k < n; k++) {
