@@ -1000,20 +1000,20 @@ EXPORT int32_t RFmxWCDMA_SetAttributeString(void *instrumentHandle, const char *
                                             const char *attrVal)
 { return set_attr(instrumentHandle, selectorString, attributeID, K_STR, 0, 0, attrVal); }
 
-/* declared with a single float passed by value: stored as a one-element F32 array */
+/* stores the arraySize values as an F32 array */
 EXPORT int32_t RFmxWCDMA_SetAttributeF32Array(void *instrumentHandle, const char *selectorString, int32_t attributeID,
-                                              float attrVal, int32_t arraySize)
+                                              const float *attrVal, int32_t arraySize)
 {
     Ctx c;
     lock();
     int32_t rc = resolve(instrumentHandle, selectorString, &c);
     if (rc) return unlock_ret(rc);
-    if (arraySize < 0) return unlock_ret(fail(c.s, ERR_ARG, "negative array size"));
+    if (arraySize < 0 || (arraySize > 0 && !attrVal)) return unlock_ret(fail(c.s, ERR_ARG, "attrVal/arraySize"));
     Attr *a = attr_put(c.sig, c.rem, attributeID, K_F32A);
-    a->a = malloc(sizeof(float));
+    a->a = malloc((size_t)(arraySize ? arraySize : 1) * sizeof(float));
     if (!a->a) abort();
-    a->a[0] = attrVal;
-    a->n = 1;
+    if (arraySize) memcpy(a->a, attrVal, (size_t)arraySize * sizeof(float));
+    a->n = arraySize;
     return unlock_ret(0);
 }
 
@@ -1053,22 +1053,22 @@ EXPORT int32_t RFmxWCDMA_GetAttributeF64(void *instrumentHandle, const char *sel
     return rc;
 }
 
-/* declared with actualArraySize by value: arraySize 0 returns the element count, otherwise
-   min(arraySize, count) elements are written to attrVal and 0 is returned */
+/* min(arraySize, count) elements are written to attrVal and the element count to actualArraySize
+   (arraySize 0 only reports the count) */
 EXPORT int32_t RFmxWCDMA_GetAttributeF32Array(void *instrumentHandle, const char *selectorString, int32_t attributeID,
-                                              float *attrVal, int32_t arraySize, int32_t actualArraySize)
+                                              float *attrVal, int32_t arraySize, int32_t *actualArraySize)
 {
-    (void)actualArraySize;
     Ctx c;
     lock();
     int32_t rc = resolve(instrumentHandle, selectorString, &c);
     if (rc) return unlock_ret(rc);
-    if (arraySize < 0 || (arraySize > 0 && !attrVal)) return unlock_ret(fail(c.s, ERR_ARG, "attrVal/arraySize"));
+    if (arraySize < 0 || (arraySize > 0 && !attrVal) || !actualArraySize)
+        return unlock_ret(fail(c.s, ERR_ARG, "attrVal/arraySize/actualArraySize"));
     Attr *a = attr_find(c.sig, c.rem, attributeID);
     int32_t n = !a ? 0 : a->kind == K_F32A ? a->n : (a->kind == K_STR ? 0 : 1);
-    if (arraySize == 0) return unlock_ret(n);
     for (int32_t k = 0; k < n && k < arraySize; k++)
         attrVal[k] = a->kind == K_F32A ? a->a[k] : (float)attr_d(a);
+    *actualArraySize = n;
     return unlock_ret(0);
 }
 

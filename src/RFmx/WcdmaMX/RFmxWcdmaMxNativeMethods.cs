@@ -287,24 +287,22 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
             }
         }
 
-        internal static int ConfigureFrequencyReference(RFmxInstrMXHandle instrumentHandle, string channelName, out string frequencyReferenceSource, double frequencyReferenceFrequency)
+        internal static int ConfigureFrequencyReference(RFmxInstrMXHandle instrumentHandle, string channelName, string frequencyReferenceSource, double frequencyReferenceFrequency)
         {
             StringBuilder frequencyReferenceSourcePtr;
             if (RFmxWcdmaMXNativeMethods.IsSixtyFourBitProcess)
             {
                 {
-                    frequencyReferenceSourcePtr = new System.Text.StringBuilder();
+                    frequencyReferenceSourcePtr = new System.Text.StringBuilder(frequencyReferenceSource);
                     int ret = ConfigureFrequencyReference64(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
-                    frequencyReferenceSource = frequencyReferenceSourcePtr.ToString();
                     return ret;
                 }
             }
             else
             {
                 {
-                    frequencyReferenceSourcePtr = new System.Text.StringBuilder();
+                    frequencyReferenceSourcePtr = new System.Text.StringBuilder(frequencyReferenceSource);
                     int ret = ConfigureFrequencyReference32(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
-                    frequencyReferenceSource = frequencyReferenceSourcePtr.ToString();
                     return ret;
                 }
             }
@@ -670,15 +668,15 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
             }
         }
 
-        internal static int GetAttributeF32Array(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out float attrVal, int arraySize, int actualArraySize)
+        internal static int GetAttributeF32Array(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float[] attrVal, int arraySize, out int actualArraySize)
         {
             if (RFmxWcdmaMXNativeMethods.IsSixtyFourBitProcess)
             {
-                return GetAttributeF32Array64(instrumentHandle, selectorString, attributeID, out attrVal, arraySize, actualArraySize);
+                return GetAttributeF32Array64(instrumentHandle, selectorString, attributeID, attrVal, arraySize, out actualArraySize);
             }
             else
             {
-                return GetAttributeF32Array32(instrumentHandle, selectorString, attributeID, out attrVal, arraySize, actualArraySize);
+                return GetAttributeF32Array32(instrumentHandle, selectorString, attributeID, attrVal, arraySize, out actualArraySize);
             }
         }
 

@@ -219,9 +219,9 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_DisableTrigger", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 		static extern int DisableTrigger64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString);
 		[System.Runtime.InteropServices.DllImport(NativeDllName32, EntryPoint = "RFmxWCDMA_GetAttributeF32Array", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-		static extern int GetAttributeF32Array32(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out float attrVal, int arraySize, int actualArraySize);
+		static extern int GetAttributeF32Array32(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float []attrVal, int arraySize, out int actualArraySize);
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_GetAttributeF32Array", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-		static extern int GetAttributeF32Array64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out float attrVal, int arraySize, int actualArraySize);
+		static extern int GetAttributeF32Array64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float []attrVal, int arraySize, out int actualArraySize);
 		[System.Runtime.InteropServices.DllImport(NativeDllName32, EntryPoint = "RFmxWCDMA_GetAttributeF64", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 		static extern int GetAttributeF6432(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out double attrVal);
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_GetAttributeF64", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
@@ -447,9 +447,9 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_SendSoftwareEdgeTrigger", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 		static extern int SendSoftwareEdgeTrigger64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle);
 		[System.Runtime.InteropServices.DllImport(NativeDllName32, EntryPoint = "RFmxWCDMA_SetAttributeF32Array", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-		static extern int SetAttributeF32Array32(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float attrVal, int arraySize);
+		static extern int SetAttributeF32Array32(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float []attrVal, int arraySize);
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_SetAttributeF32Array", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-		static extern int SetAttributeF32Array64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float attrVal, int arraySize);
+		static extern int SetAttributeF32Array64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float []attrVal, int arraySize);
 		[System.Runtime.InteropServices.DllImport(NativeDllName32, EntryPoint = "RFmxWCDMA_SetAttributeF64", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 		static extern int SetAttributeF6432(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, double attrVal);
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_SetAttributeF64", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]

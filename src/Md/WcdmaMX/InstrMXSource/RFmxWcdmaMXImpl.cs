@@ -453,11 +453,11 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
     /// Configures the frequency reference.
     /// </summary>
     /// <param name="channelName"> specifies the channel name.</param>
-    /// <param name="frequencyReferenceSource"> returns the frequency reference source.</param>
+    /// <param name="frequencyReferenceSource"> specifies the frequency reference source.</param>
     /// <param name="frequencyReferenceFrequency"> specifies the frequency reference frequency in Hz.</param>
-    internal int ConfigureFrequencyReference(string channelName, out string frequencyReferenceSource, double frequencyReferenceFrequency)
+    internal int ConfigureFrequencyReference(string channelName, string frequencyReferenceSource, double frequencyReferenceFrequency)
     {
-        int error = RFmxWcdmaMXNativeMethods.ConfigureFrequencyReference(InstrHandle, channelName, out frequencyReferenceSource, frequencyReferenceFrequency);
+        int error = RFmxWcdmaMXNativeMethods.ConfigureFrequencyReference(InstrHandle, channelName, frequencyReferenceSource, frequencyReferenceFrequency);
         return TestForError(error);
        
     }

@@ -28,7 +28,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
                 return SendSoftwareEdgeTrigger32(instrumentHandle);
         }
 
-        internal static int SetAttributeF32Array(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float attrVal, int arraySize)
+        internal static int SetAttributeF32Array(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, float[] attrVal, int arraySize)
         {
             if (IsSixtyFourBitProcess)
                 return SetAttributeF32Array64(instrumentHandle, selectorString, attributeID, attrVal, arraySize);
