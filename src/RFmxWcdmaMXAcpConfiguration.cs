@@ -23,9 +23,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureAveraging(selectorStringIn, (int)averagingEnabled, averagingCount, (int)averagingType);
+				error = Session.Impl.ACPConfigureAveraging(updatedSelectorString, (int)averagingEnabled, averagingCount, (int)averagingType);
 			}
 			finally
 			{
@@ -44,9 +44,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureMeasurementMethod(selectorStringIn, (int)measurementMethod);
+				error = Session.Impl.ACPConfigureMeasurementMethod(updatedSelectorString, (int)measurementMethod);
 			}
 			finally
 			{
@@ -65,9 +65,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureNoiseCompensationEnabled(selectorStringIn, (int)noiseCompensationEnabled);
+				error = Session.Impl.ACPConfigureNoiseCompensationEnabled(updatedSelectorString, (int)noiseCompensationEnabled);
 			}
 			finally
 			{
@@ -86,9 +86,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureNumberOfOffsets(selectorStringIn, numberOfOffsets);
+				error = Session.Impl.ACPConfigureNumberOfOffsets(updatedSelectorString, numberOfOffsets);
 			}
 			finally
 			{
@@ -108,9 +108,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureOffsetPowerReference(selectorStringIn, (int)offsetPowerReferenceCarrier, offsetPowerReferenceSpecific);
+				error = Session.Impl.ACPConfigureOffsetPowerReference(updatedSelectorString, (int)offsetPowerReferenceCarrier, offsetPowerReferenceSpecific);
 			}
 			finally
 			{
@@ -131,9 +131,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureRbwFilter(selectorStringIn, (int)rbwAuto, rbw, (int)rbwFilterType);
+				error = Session.Impl.ACPConfigureRbwFilter(updatedSelectorString, (int)rbwAuto, rbw, (int)rbwFilterType);
 			}
 			finally
 			{
@@ -153,9 +153,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Impl.ACPConfigureSweepTime(selectorStringIn, (int)sweepTimeAuto, sweepTimeInterval);
+				error = Session.Impl.ACPConfigureSweepTime(updatedSelectorString, (int)sweepTimeAuto, sweepTimeInterval);
 			}
 			finally
 			{
@@ -173,9 +173,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.AcpMeasurementEnabled, selectorStringIn, out value);
+				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.AcpMeasurementEnabled, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -193,9 +193,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.AcpMeasurementEnabled, selectorStringIn, value);
+				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.AcpMeasurementEnabled, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -213,9 +213,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.AcpAllTracesEnabled, selectorStringIn, out value);
+				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.AcpAllTracesEnabled, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -233,9 +233,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.AcpAllTracesEnabled, selectorStringIn, value);
+				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.AcpAllTracesEnabled, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -253,10 +253,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAveragingEnabled, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAveragingEnabled, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpAveragingEnabled)valueRaw;
 			}
 			finally
@@ -275,9 +275,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAveragingEnabled, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAveragingEnabled, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -295,9 +295,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAveragingCount, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAveragingCount, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -315,9 +315,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAveragingCount, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAveragingCount, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -335,10 +335,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAveragingType, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAveragingType, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpAveragingType)valueRaw;
 			}
 			finally
@@ -357,9 +357,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAveragingType, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAveragingType, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -377,9 +377,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpCarrierIntegrationBandwidth, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpCarrierIntegrationBandwidth, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -397,9 +397,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpCarrierIntegrationBandwidth, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpCarrierIntegrationBandwidth, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -417,9 +417,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpNumberOfOffsets, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpNumberOfOffsets, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -437,9 +437,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpNumberOfOffsets, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpNumberOfOffsets, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -457,9 +457,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpOffsetFrequency, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpOffsetFrequency, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -477,9 +477,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpOffsetFrequency, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpOffsetFrequency, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -497,9 +497,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpOffsetIntegrationBandwidth, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpOffsetIntegrationBandwidth, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -517,9 +517,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpOffsetIntegrationBandwidth, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpOffsetIntegrationBandwidth, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -537,10 +537,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceCarrier, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceCarrier, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpOffsetPowerReferenceCarrier)valueRaw;
 			}
 			finally
@@ -559,9 +559,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceCarrier, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceCarrier, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -579,9 +579,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceSpecific, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceSpecific, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -599,9 +599,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceSpecific, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpOffsetPowerReferenceSpecific, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -619,10 +619,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterAutoBandwidth, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterAutoBandwidth, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpRbwAutoBandwidth)valueRaw;
 			}
 			finally
@@ -641,9 +641,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterAutoBandwidth, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterAutoBandwidth, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -661,9 +661,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpRbwFilterBandwidth, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpRbwFilterBandwidth, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -681,9 +681,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpRbwFilterBandwidth, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpRbwFilterBandwidth, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -701,10 +701,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterType, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterType, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpRbwFilterType)valueRaw;
 			}
 			finally
@@ -723,9 +723,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterType, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpRbwFilterType, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -743,10 +743,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpSweepTimeAuto, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpSweepTimeAuto, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpSweepTimeAuto)valueRaw;
 			}
 			finally
@@ -765,9 +765,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpSweepTimeAuto, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpSweepTimeAuto, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -785,9 +785,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpSweepTimeInterval, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpSweepTimeInterval, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -805,9 +805,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpSweepTimeInterval, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpSweepTimeInterval, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -825,10 +825,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpMeasurementMethod, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpMeasurementMethod, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpMeasurementMethod)valueRaw;
 			}
 			finally
@@ -847,9 +847,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpMeasurementMethod, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpMeasurementMethod, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -867,10 +867,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpNoiseCompensationEnabled, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpNoiseCompensationEnabled, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpNoiseCompensationEnabled)valueRaw;
 			}
 			finally
@@ -889,9 +889,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpNoiseCompensationEnabled, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpNoiseCompensationEnabled, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -909,10 +909,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpIFOutputPowerOffsetAuto, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpIFOutputPowerOffsetAuto, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpIFOutputPowerOffsetAuto)valueRaw;
 			}
 			finally
@@ -931,9 +931,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpIFOutputPowerOffsetAuto, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpIFOutputPowerOffsetAuto, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -951,9 +951,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpNearIFOutputPowerOffset, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpNearIFOutputPowerOffset, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -971,9 +971,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpNearIFOutputPowerOffset, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpNearIFOutputPowerOffset, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -991,9 +991,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpFarIFOutputPowerOffset, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpFarIFOutputPowerOffset, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -1011,9 +1011,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpFarIFOutputPowerOffset, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpFarIFOutputPowerOffset, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -1031,9 +1031,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpNumberOfAnalysisThreads, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpNumberOfAnalysisThreads, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -1051,9 +1051,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpNumberOfAnalysisThreads, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpNumberOfAnalysisThreads, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -1071,10 +1071,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAmplitudeCorrectionType, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpAmplitudeCorrectionType, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpAmplitudeCorrectionType)valueRaw;
 			}
 			finally
@@ -1093,9 +1093,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAmplitudeCorrectionType, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpAmplitudeCorrectionType, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -1113,9 +1113,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpSequentialFftSize, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpSequentialFftSize, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -1133,9 +1133,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpSequentialFftSize, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpSequentialFftSize, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -1153,10 +1153,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpFftOverlapMode, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.AcpFftOverlapMode, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXAcpFftOverlapMode)valueRaw;
 			}
 			finally
@@ -1175,9 +1175,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpFftOverlapMode, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.AcpFftOverlapMode, updatedSelectorString, (int)value);
 			}
 			finally
 			{
@@ -1195,9 +1195,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpFftOverlap, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpFftOverlap, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -1215,9 +1215,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpFftOverlap, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.AcpFftOverlap, updatedSelectorString, value);
 			}
 			finally
 			{

@@ -61,9 +61,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchCarrierMeasurementArray(selectorStringIn, timeout, ref absolutePower, ref relativePower);
+                error = Session.Impl.ACPFetchCarrierMeasurementArray(updatedSelectorString, timeout, ref absolutePower, ref relativePower);
 			}
 			finally
 			{
@@ -125,9 +125,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchCarrierMeasurement(selectorStringIn, timeout, out absolutePower, out relativePower);
+                error = Session.Impl.ACPFetchCarrierMeasurement(updatedSelectorString, timeout, out absolutePower, out relativePower);
 			}
 			finally
 			{
@@ -186,9 +186,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchOffsetMeasurementArray(selectorStringIn, timeout, ref lowerRelativePower, ref upperRelativePower, ref lowerAbsolutePower, ref upperAbsolutePower);
+                error = Session.Impl.ACPFetchOffsetMeasurementArray(updatedSelectorString, timeout, ref lowerRelativePower, ref upperRelativePower, ref lowerAbsolutePower, ref upperAbsolutePower);
 			}
 			finally
 			{
@@ -265,9 +265,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchOffsetMeasurement(selectorStringIn, timeout, out lowerRelativePower, out upperRelativePower, out lowerAbsolutePower, out upperAbsolutePower);
+                error = Session.Impl.ACPFetchOffsetMeasurement(updatedSelectorString, timeout, out lowerRelativePower, out upperRelativePower, out lowerAbsolutePower, out upperAbsolutePower);
 			}
 			finally
 			{
@@ -317,9 +317,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchSpectrum(selectorStringIn, timeout, ref spectrum);
+                error = Session.Impl.ACPFetchSpectrum(updatedSelectorString, timeout, ref spectrum);
 			}
 			finally
 			{
@@ -371,9 +371,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchTotalCarrierPower(selectorStringIn, timeout, out totalCarrierPower);
+                error = Session.Impl.ACPFetchTotalCarrierPower(updatedSelectorString, timeout, out totalCarrierPower);
 			}
 			finally
 			{
@@ -442,9 +442,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchAbsolutePowersTrace(selectorStringIn, timeout, traceIndex, ref absolutePowersTrace);
+                error = Session.Impl.ACPFetchAbsolutePowersTrace(updatedSelectorString, timeout, traceIndex, ref absolutePowersTrace);
 			}
 			finally
 			{
@@ -513,9 +513,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.ACPFetchRelativePowersTrace(selectorStringIn, timeout, traceIndex, ref relativePowersTrace);
+                error = Session.Impl.ACPFetchRelativePowersTrace(updatedSelectorString, timeout, traceIndex, ref relativePowersTrace);
 			}
 			finally
 			{
@@ -535,9 +535,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsCarrierAbsolutePower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsCarrierAbsolutePower, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -557,9 +557,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsCarrierRelativePower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsCarrierRelativePower, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -579,9 +579,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsLowerOffsetAbsolutePower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsLowerOffsetAbsolutePower, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -602,9 +602,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsLowerOffsetRelativePower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsLowerOffsetRelativePower, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -624,9 +624,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsTotalCarrierPower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsTotalCarrierPower, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -646,9 +646,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsUpperOffsetAbsolutePower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsUpperOffsetAbsolutePower, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -669,9 +669,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsUpperOffsetRelativePower, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.AcpResultsUpperOffsetRelativePower, updatedSelectorString, out value);
 			}
 			finally
 			{

@@ -190,9 +190,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.CHPConfigureAveraging(selectorStringIn, (int)averagingEnabled, averagingCount, (int)averagingType);
+                error = Session.Impl.CHPConfigureAveraging(updatedSelectorString, (int)averagingEnabled, averagingCount, (int)averagingType);
 			}
 			finally
 			{
@@ -281,9 +281,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.CHPConfigureRbwFilter(selectorStringIn, (int)rbwAuto, rbw, (int)rbwFilterType);
+                error = Session.Impl.CHPConfigureRbwFilter(updatedSelectorString, (int)rbwAuto, rbw, (int)rbwFilterType);
 			}
 			finally
 			{
@@ -346,9 +346,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-                error = Session.Impl.CHPConfigureSweepTime(selectorStringIn, (int)sweepTimeAuto, sweepTimeInterval);
+                error = Session.Impl.CHPConfigureSweepTime(updatedSelectorString, (int)sweepTimeAuto, sweepTimeInterval);
 			}
 			finally
 			{
@@ -368,9 +368,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ChpMeasurementEnabled, selectorStringIn, out value);
+				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ChpMeasurementEnabled, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -390,9 +390,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ChpMeasurementEnabled, selectorStringIn, value);
+				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ChpMeasurementEnabled, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -412,10 +412,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterType, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterType, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXChpRbwFilterType)valueRaw;
 			}
 			finally
@@ -436,9 +436,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterType, selectorStringIn, Convert.ToInt32(value));
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterType, updatedSelectorString, Convert.ToInt32(value));
 			}
 			finally
 			{
@@ -458,10 +458,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterAutoBandwidth, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterAutoBandwidth, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXChpRbwAutoBandwidth)valueRaw;
 			}
 			finally
@@ -482,9 +482,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterAutoBandwidth, selectorStringIn, Convert.ToInt32(value));
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpRbwFilterAutoBandwidth, updatedSelectorString, Convert.ToInt32(value));
 			}
 			finally
 			{
@@ -504,9 +504,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ChpRbwFilterBandwidth, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ChpRbwFilterBandwidth, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -526,9 +526,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.ChpRbwFilterBandwidth, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.ChpRbwFilterBandwidth, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -546,10 +546,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAveragingEnabled, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAveragingEnabled, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXChpAveragingEnabled)valueRaw;
 			}
 			finally
@@ -568,9 +568,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAveragingEnabled, selectorStringIn, Convert.ToInt32(value));
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAveragingEnabled, updatedSelectorString, Convert.ToInt32(value));
 			}
 			finally
 			{
@@ -590,9 +590,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAveragingCount, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAveragingCount, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -612,9 +612,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAveragingCount, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAveragingCount, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -634,10 +634,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAveragingType, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAveragingType, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXChpAveragingType)valueRaw;
 			}
 			finally
@@ -658,9 +658,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAveragingType, selectorStringIn, Convert.ToInt32(value));
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAveragingType, updatedSelectorString, Convert.ToInt32(value));
 			}
 			finally
 			{
@@ -687,9 +687,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ChpAllTracesEnabled, selectorStringIn, out value);
+				error = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ChpAllTracesEnabled, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -716,9 +716,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ChpAllTracesEnabled, selectorStringIn, value);
+				error = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ChpAllTracesEnabled, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -740,9 +740,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpNumberOfAnalysisThreads, selectorStringIn, out value);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpNumberOfAnalysisThreads, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -764,9 +764,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpNumberOfAnalysisThreads, selectorStringIn, value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpNumberOfAnalysisThreads, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -786,9 +786,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ChpSweepTimeInterval, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ChpSweepTimeInterval, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -808,9 +808,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.ChpSweepTimeInterval, selectorStringIn, value);
+				error = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.ChpSweepTimeInterval, updatedSelectorString, value);
 			}
 			finally
 			{
@@ -830,10 +830,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpSweepTimeAuto, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpSweepTimeAuto, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXChpSweepTimeAuto)valueRaw;
 			}
 			finally
@@ -854,9 +854,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpSweepTimeAuto, selectorStringIn, Convert.ToInt32(value));
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpSweepTimeAuto, updatedSelectorString, Convert.ToInt32(value));
 			}
 			finally
 			{
@@ -874,9 +874,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ChpCarrierIntegrationBandwidth, selectorStringIn, out value);
+				error = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ChpCarrierIntegrationBandwidth, updatedSelectorString, out value);
 			}
 			finally
 			{
@@ -895,10 +895,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
 				int valueRaw;
-				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAmplitudeCorrectionType, selectorStringIn, out valueRaw);
+				error = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ChpAmplitudeCorrectionType, updatedSelectorString, out valueRaw);
 				value = (RFmxWcdmaMXChpAmplitudeCorrectionType)valueRaw;
 			}
 			finally
@@ -918,9 +918,9 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
-				string selectorStringIn = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+				string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
 
-				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAmplitudeCorrectionType, selectorStringIn, (int)value);
+				error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ChpAmplitudeCorrectionType, updatedSelectorString, (int)value);
 			}
 			finally
 			{

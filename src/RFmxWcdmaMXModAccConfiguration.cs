@@ -30,19 +30,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 5</para></param>
         public int ConfigureSynchronizationModeAndInterval(string selectorString, RFmxWcdmaMXModAccSynchronizationMode synchronizationMode, int measurementOffset, int measurementLength)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.ModAccConfigureSynchronizationModeAndInterval(validatedSelectorString, (int)synchronizationMode, measurementOffset, measurementLength);
+                result = Session.Impl.ModAccConfigureSynchronizationModeAndInterval(validatedSelectorString, (int)synchronizationMode, measurementOffset, measurementLength);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Configures the reference waveform of Active. The maximum length of the custom reference waveform that you can specify is 153600 samples.
@@ -53,19 +53,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <param name="referenceWaveform"><para>Specifies the reference waveform of Active used for computing sync offset.</para></param>
         public int ConfigureReferenceWaveform(string selectorString, ComplexWaveform<ComplexSingle> referenceWaveform)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.ModAccConfigureReferenceWaveform(validatedSelectorString, referenceWaveform);
+                result = Session.Impl.ModAccConfigureReferenceWaveform(validatedSelectorString, referenceWaveform);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx enables the modulation accuracy measurement.</summary>
@@ -75,19 +75,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: True</para></param>
         public int GetMeasurementEnabled(string selectorString, out System.Boolean value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ModAccMeasurementEnabled, validatedSelectorString, out value);
+                result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ModAccMeasurementEnabled, validatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx enables the modulation accuracy measurement.</summary>
@@ -97,19 +97,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: True</para></param>
         public int SetMeasurementEnabled(string selectorString, System.Boolean value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ModAccMeasurementEnabled, validatedSelectorString, value);
+                result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ModAccMeasurementEnabled, validatedSelectorString, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the synchronization between the expected transmitted slot and the captured slot.
@@ -121,21 +121,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSynchronizationMode.SignalWithTimingChannelDownlink</para></param>
         public int GetSynchronizationMode(string selectorString, out NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSynchronizationMode value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccSynchronizationMode, validatedSelectorString, out value_);
-                value = (NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSynchronizationMode)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccSynchronizationMode, validatedSelectorString, out valueRaw);
+                value = (NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSynchronizationMode)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies the synchronization between the expected transmitted slot and the captured slot.
@@ -147,19 +147,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSynchronizationMode.SignalWithTimingChannelDownlink</para></param>
         public int SetSynchronizationMode(string selectorString, NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSynchronizationMode value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccSynchronizationMode, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccSynchronizationMode, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the offset within the acquired waveform from where the measurement interval starts.
@@ -172,19 +172,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 0</para></param>
         public int GetMeasurementOffset(string selectorString, out System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementOffset, validatedSelectorString, out value);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementOffset, validatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies the offset within the acquired waveform from where the measurement interval starts.
@@ -197,19 +197,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 0</para></param>
         public int SetMeasurementOffset(string selectorString, System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementOffset, validatedSelectorString, value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementOffset, validatedSelectorString, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the duration of the measurement interval. This value is in slots.
@@ -222,19 +222,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 5</para></param>
         public int GetMeasurementLength(string selectorString, out System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementLength, validatedSelectorString, out value);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementLength, validatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies the duration of the measurement interval. This value is in slots.
@@ -247,19 +247,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 5</para></param>
         public int SetMeasurementLength(string selectorString, System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementLength, validatedSelectorString, value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccMeasurementLength, validatedSelectorString, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx inverts the spectrum of the acquired signal before demodulation.</summary>
@@ -269,21 +269,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSpectrumInverted.False</para></param>
         public int GetSpectrumInverted(string selectorString, out NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSpectrumInverted value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccSpectrumInverted, validatedSelectorString, out value_);
-                value = (NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSpectrumInverted)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccSpectrumInverted, validatedSelectorString, out valueRaw);
+                value = (NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSpectrumInverted)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx inverts the spectrum of the acquired signal before demodulation.</summary>
@@ -293,19 +293,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSpectrumInverted.False</para></param>
         public int SetSpectrumInverted(string selectorString, NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccSpectrumInverted value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccSpectrumInverted, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccSpectrumInverted, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx activates the DC offset in-phase and quadrature component removal.</summary>
@@ -315,21 +315,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccIQOffsetRemovalEnabled.False</para></param>
         public int GetIQOffsetRemovalEnabled(string selectorString, out RFmxWcdmaMXModAccIQOffsetRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccIQOffsetRemovalEnabled, validatedSelectorString, out value_);
-                value = (RFmxWcdmaMXModAccIQOffsetRemovalEnabled)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccIQOffsetRemovalEnabled, validatedSelectorString, out valueRaw);
+                value = (RFmxWcdmaMXModAccIQOffsetRemovalEnabled)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx activates the DC offset in-phase and quadrature component removal.</summary>
@@ -339,19 +339,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccIQOffsetRemovalEnabled.False</para></param>
         public int SetIQOffsetRemovalEnabled(string selectorString, RFmxWcdmaMXModAccIQOffsetRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccIQOffsetRemovalEnabled, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccIQOffsetRemovalEnabled, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx excludes the transients centered at the start and the end of each slot from the EVM gap, and increases the EVM gap on both sides by a factor of 0.5 to accommodate transients. See the EVM Gap topic for more information.</summary>
@@ -362,21 +362,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccTransientRemovalEnabled.False</para></param>
         public int GetTransientRemovalEnabled(string selectorString, out RFmxWcdmaMXModAccTransientRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccTransientRemovalEnabled, validatedSelectorString, out value_);
-                value = (RFmxWcdmaMXModAccTransientRemovalEnabled)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccTransientRemovalEnabled, validatedSelectorString, out valueRaw);
+                value = (RFmxWcdmaMXModAccTransientRemovalEnabled)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx excludes the transients centered at the start and the end of each slot from the EVM gap, and increases the EVM gap on both sides by a factor of 0.5 to accommodate transients. See the EVM Gap topic for more information.</summary>
@@ -387,19 +387,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccTransientRemovalEnabled.False</para></param>
         public int SetTransientRemovalEnabled(string selectorString, RFmxWcdmaMXModAccTransientRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccTransientRemovalEnabled, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccTransientRemovalEnabled, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx stores all the traces.
@@ -412,19 +412,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: False</para></param>
         public int GetAllTracesEnabled(string selectorString, out System.Boolean value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ModAccAllTracesEnabled, validatedSelectorString, out value);
+                result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.ModAccAllTracesEnabled, validatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx stores all the traces.
@@ -437,19 +437,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: False</para></param>
         public int SetAllTracesEnabled(string selectorString, System.Boolean value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ModAccAllTracesEnabled, validatedSelectorString, value);
+                result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.ModAccAllTracesEnabled, validatedSelectorString, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx activates the IQ gain imbalance removal.</summary>
@@ -459,21 +459,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccIQGainImbalanceRemovalEnabled.False</para></param>
         public int GetIQGainImbalanceRemovalEnabled(string selectorString, out RFmxWcdmaMXModAccIQGainImbalanceRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccIQGainImbalanceRemovalEnabled, validatedSelectorString, out value_);
-                value = (RFmxWcdmaMXModAccIQGainImbalanceRemovalEnabled)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccIQGainImbalanceRemovalEnabled, validatedSelectorString, out valueRaw);
+                value = (RFmxWcdmaMXModAccIQGainImbalanceRemovalEnabled)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx activates the IQ gain imbalance removal.</summary>
@@ -483,19 +483,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccIQGainImbalanceRemovalEnabled.False</para></param>
         public int SetIQGainImbalanceRemovalEnabled(string selectorString, RFmxWcdmaMXModAccIQGainImbalanceRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccIQGainImbalanceRemovalEnabled, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccIQGainImbalanceRemovalEnabled, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx activates the quadrature error removal.</summary>
@@ -505,21 +505,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccIQQuadratureErrorRemovalEnabled.False</para></param>
         public int GetIQQuadratureErrorRemovalEnabled(string selectorString, out RFmxWcdmaMXModAccIQQuadratureErrorRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccIQQuadratureErrorRemovalEnabled, validatedSelectorString, out value_);
-                value = (RFmxWcdmaMXModAccIQQuadratureErrorRemovalEnabled)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccIQQuadratureErrorRemovalEnabled, validatedSelectorString, out valueRaw);
+                value = (RFmxWcdmaMXModAccIQQuadratureErrorRemovalEnabled)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx activates the quadrature error removal.</summary>
@@ -529,19 +529,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccIQQuadratureErrorRemovalEnabled.False</para></param>
         public int SetIQQuadratureErrorRemovalEnabled(string selectorString, RFmxWcdmaMXModAccIQQuadratureErrorRemovalEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccIQQuadratureErrorRemovalEnabled, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccIQQuadratureErrorRemovalEnabled, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets whether RFmx applies the RRC filter on the measured waveform.</summary>
@@ -551,21 +551,21 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccRrcFilterEnabled.True</para></param>
         public int GetRrcFilterEnabled(string selectorString, out RFmxWcdmaMXModAccRrcFilterEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccRrcFilterEnabled, validatedSelectorString, out value_);
-                value = (RFmxWcdmaMXModAccRrcFilterEnabled)value_;
+                System.Int32 valueRaw;
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccRrcFilterEnabled, validatedSelectorString, out valueRaw);
+                value = (RFmxWcdmaMXModAccRrcFilterEnabled)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies whether RFmx applies the RRC filter on the measured waveform.</summary>
@@ -575,19 +575,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXModAccRrcFilterEnabled.True</para></param>
         public int SetRrcFilterEnabled(string selectorString, RFmxWcdmaMXModAccRrcFilterEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccRrcFilterEnabled, validatedSelectorString, (int)value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccRrcFilterEnabled, validatedSelectorString, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the spreading factor of the downlink timing channel to be used to find the slot boundary.
@@ -600,19 +600,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 256</para></param>
         public int GetDownlinkTimingChannelSpreadingFactor(string selectorString, out System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelSpreadingFactor, validatedSelectorString, out value);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelSpreadingFactor, validatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies the spreading factor of the downlink timing channel to be used to find the slot boundary.
@@ -625,19 +625,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 256</para></param>
         public int SetDownlinkTimingChannelSpreadingFactor(string selectorString, System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelSpreadingFactor, validatedSelectorString, value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelSpreadingFactor, validatedSelectorString, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the code of the downlink timing channel used to find the slot boundary. You can use this property to provide the code for both P-CCPCH and S-CCPCH.
@@ -650,19 +650,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 0</para></param>
         public int GetDownlinkTimingChannelCode(string selectorString, out System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelCode, validatedSelectorString, out value);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelCode, validatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Specifies the code of the downlink timing channel used to find the slot boundary. You can use this property to provide the code for both P-CCPCH and S-CCPCH.
@@ -675,19 +675,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <para>Default Value: 0</para></param>
         public int SetDownlinkTimingChannelCode(string selectorString, System.Int32 value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 System.String validatedSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelCode, validatedSelectorString, value);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ModAccDownlinkTimingChannelCode, validatedSelectorString, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
     }
 }

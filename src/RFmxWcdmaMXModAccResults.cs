@@ -47,18 +47,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchDetectedChannelArray(string selectorString, double timeout, ref int[] detectedSpreadingFactor, ref int[] detectedSpreadingCode, ref RFmxWcdmaMXModAccDetectedModulationType[] detectedModulationType, ref RFmxWcdmaMXModAccDetectedBranch[] detectedBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchDetectedChannelArray(selectorString, timeout, ref detectedSpreadingFactor, ref detectedSpreadingCode, ref detectedModulationType, ref detectedBranch);
+				result = Session.Impl.ModAccFetchDetectedChannelArray(selectorString, timeout, ref detectedSpreadingFactor, ref detectedSpreadingCode, ref detectedModulationType, ref detectedBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -91,12 +91,12 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchDetectedChannel(string selectorString, double timeout, out int detectedSpreadingFactor, out int detectedSpreadingCode, out RFmxWcdmaMXModAccDetectedModulationType detectedModulationType, out RFmxWcdmaMXModAccDetectedBranch detectedBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchDetectedChannel(selectorString, timeout, out detectedSpreadingFactor, out detectedSpreadingCode, out int _detectedModulationType, out int _detectedBranch);
+				result = Session.Impl.ModAccFetchDetectedChannel(selectorString, timeout, out detectedSpreadingFactor, out detectedSpreadingCode, out int _detectedModulationType, out int _detectedBranch);
 				detectedModulationType = (RFmxWcdmaMXModAccDetectedModulationType)_detectedModulationType;
 				detectedBranch = (RFmxWcdmaMXModAccDetectedBranch)_detectedBranch;
 			}
@@ -104,7 +104,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -128,18 +128,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchEvmTrace(string selectorString, double timeout, ref AnalogWaveform<float> evm)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchEvmTrace(selectorString, timeout, ref evm);
+				result = Session.Impl.ModAccFetchEvmTrace(selectorString, timeout, ref evm);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -187,18 +187,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchEvm(string selectorString, double timeout, out double rmsEvm, out double peakEvm, out double rho, out double frequencyError, out double chipRateError, out double rmsMagnitudeError, out double rmsPhaseError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchEvm(selectorString, timeout, out rmsEvm, out peakEvm, out rho, out frequencyError, out chipRateError, out rmsMagnitudeError, out rmsPhaseError);
+				result = Session.Impl.ModAccFetchEvm(selectorString, timeout, out rmsEvm, out peakEvm, out rho, out frequencyError, out chipRateError, out rmsMagnitudeError, out rmsPhaseError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -231,18 +231,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchIQImpairments(string selectorString, double timeout, out double iqOriginOffset, out double iqGainImbalance, out double iqQuadratureError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchIQImpairments(selectorString, timeout, out iqOriginOffset, out iqGainImbalance, out iqQuadratureError);
+				result = Session.Impl.ModAccFetchIQImpairments(selectorString, timeout, out iqOriginOffset, out iqGainImbalance, out iqQuadratureError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -267,18 +267,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchMagnitudeErrorTrace(string selectorString, double timeout, ref AnalogWaveform<float> magnitudeError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchMagnitudeErrorTrace(selectorString, timeout, ref magnitudeError);
+				result = Session.Impl.ModAccFetchMagnitudeErrorTrace(selectorString, timeout, ref magnitudeError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -302,18 +302,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchNumberOfDetectedChannels(string selectorString, double timeout, out int numberOfDetectedChannels)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchNumberOfDetectedChannels(selectorString, timeout, out numberOfDetectedChannels);
+				result = Session.Impl.ModAccFetchNumberOfDetectedChannels(selectorString, timeout, out numberOfDetectedChannels);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -348,18 +348,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		[System.Obsolete("Use ModAccFetchPeakActiveCDE(string selectorString, double timeout, out double peakActiveCDE, out int peakActiveCDESpreadingFactor, out int peakActiveCDECode, out RFmxWcdmaMXModAccPeakActiveCdeBranch peakActiveCDEBranch)")]
 		public int FetchPeakActiveCde(string selectorString, double timeout, out double peakActiveCde, out int peakActiveCdeSpreadingFactor, out int peakActiveCdeCode, out int peakActiveCdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchPeakActiveCDE(selectorString, timeout, out peakActiveCde, out peakActiveCdeSpreadingFactor, out peakActiveCdeCode, out peakActiveCdeBranch);
+				result = Session.Impl.ModAccFetchPeakActiveCDE(selectorString, timeout, out peakActiveCde, out peakActiveCdeSpreadingFactor, out peakActiveCdeCode, out peakActiveCdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -391,18 +391,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		[System.Obsolete("Use FetchPeakCde(string selectorString, double timeout, out double peakCde, out int peakCdeCode, out RFmxWcdmaMXModAccPeakCdeBranch peakCdeBranch)")]
 		public int FetchPeakCde(string selectorString, double timeout, out double peakCde, out int peakCdeCode, out int peakCdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchPeakCDE(selectorString, timeout, out peakCde, out peakCdeCode, out peakCdeBranch);
+				result = Session.Impl.ModAccFetchPeakCDE(selectorString, timeout, out peakCde, out peakCdeCode, out peakCdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -427,18 +427,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchPhaseErrorTrace(string selectorString, double timeout, ref AnalogWaveform<float> phaseError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchPhaseErrorTrace(selectorString, timeout, ref phaseError);
+				result = Session.Impl.ModAccFetchPhaseErrorTrace(selectorString, timeout, ref phaseError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -462,18 +462,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchReferenceWaveform(string selectorString, double timeout, ref ComplexWaveform<ComplexSingle> referenceWaveform)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchReferenceWaveform(selectorString, timeout, ref referenceWaveform);
+				result = Session.Impl.ModAccFetchReferenceWaveform(selectorString, timeout, ref referenceWaveform);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -498,18 +498,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchConstellationTrace(string selectorString, double timeout, ref ComplexSingle[] constellation)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchConstellationTrace(selectorString, timeout, ref constellation);
+				result = Session.Impl.ModAccFetchConstellationTrace(selectorString, timeout, ref constellation);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -534,18 +534,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchRcdeTrace(string selectorString, double timeout, ref float[] rcde)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchRCDETrace(selectorString, timeout, ref rcde);
+				result = Session.Impl.ModAccFetchRCDETrace(selectorString, timeout, ref rcde);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -580,18 +580,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		[System.Obsolete("Use FetchRcde(string selectorString, double timeout, out double peakRcde, out int peakRcdeSpreadingFactor, out int peakRcdeCode, out RFmxWcdmaMXModAccPeakRcdeBranch peakRcdeBranch)")]
 		public int FetchRcde(string selectorString, double timeout, out double peakRcde, out int peakRcdeSpreadingFactor, out int peakRcdeCode, out int peakRcdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchRCDE(selectorString, timeout, out peakRcde, out peakRcdeSpreadingFactor, out peakRcdeCode, out peakRcdeBranch);
+				result = Session.Impl.ModAccFetchRCDE(selectorString, timeout, out peakRcde, out peakRcdeSpreadingFactor, out peakRcdeCode, out peakRcdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -612,18 +612,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetNumberOfDetectedChannels(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsNumberOfDetectedChannels, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsNumberOfDetectedChannels, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -644,18 +644,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetDetectedSpreadingFactor(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedSpreadingFactor, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedSpreadingFactor, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -676,18 +676,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetDetectedSpreadingCode(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedSpreadingCode, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedSpreadingCode, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -708,19 +708,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetDetectedModulationType(string selectorString, out RFmxWcdmaMXModAccDetectedModulationType value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedModulationType, selectorString, out int _value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedModulationType, selectorString, out int _value);
 				value = (RFmxWcdmaMXModAccDetectedModulationType)_value;
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -741,19 +741,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetDetectedBranch(string selectorString, out RFmxWcdmaMXModAccDetectedBranch value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedBranch, selectorString, out int _value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsDetectedBranch, selectorString, out int _value);
 				value = (RFmxWcdmaMXModAccDetectedBranch)_value;
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -774,18 +774,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetRmsEvm(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRmsEvm, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRmsEvm, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -806,18 +806,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakEvm(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakEvm, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakEvm, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -839,18 +839,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetRmsMagnitudeError(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRmsMagnitudeError, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRmsMagnitudeError, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -872,18 +872,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetRmsPhaseError(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRmsPhaseError, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRmsPhaseError, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -904,18 +904,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetRho(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRho, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsRho, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -937,18 +937,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetIQOriginOffset(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsIQOriginOffset, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsIQOriginOffset, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -970,18 +970,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetFrequencyError(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsFrequencyError, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsFrequencyError, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1003,18 +1003,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetChipRateError(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsChipRateError, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsChipRateError, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1036,18 +1036,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakCde(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakCde, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakCde, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1069,18 +1069,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakActiveCde(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCde, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCde, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1102,18 +1102,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakRcde(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcde, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcde, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1134,18 +1134,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakCdeCode(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakCdeCode, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakCdeCode, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1166,19 +1166,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakCdeBranch(string selectorString, out RFmxWcdmaMXModAccPeakCdeBranch value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakCdeBranch, selectorString, out int _value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakCdeBranch, selectorString, out int _value);
 				value = (RFmxWcdmaMXModAccPeakCdeBranch)_value;
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1199,18 +1199,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakActiveCdeSpreadingFactor(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCdeSpreadingFactor, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCdeSpreadingFactor, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1231,18 +1231,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakActiveCdeCode(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCdeCode, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCdeCode, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1263,19 +1263,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakActiveCdeBranch(string selectorString, out RFmxWcdmaMXModAccPeakActiveCdeBranch value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCdeBranch, selectorString, out int _value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakActiveCdeBranch, selectorString, out int _value);
 				value = (RFmxWcdmaMXModAccPeakActiveCdeBranch)_value;
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1296,18 +1296,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakRcdeSpreadingFactor(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcdeSpreadingFactor, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcdeSpreadingFactor, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1328,18 +1328,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakRcdeCode(string selectorString, out int value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcdeCode, selectorString, out value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcdeCode, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1360,19 +1360,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPeakRcdeBranch(string selectorString, out RFmxWcdmaMXModAccPeakRcdeBranch value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcdeBranch, selectorString, out int _value);
+				result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.ModAccResultsPeakRcdeBranch, selectorString, out int _value);
 				value = (RFmxWcdmaMXModAccPeakRcdeBranch)_value;
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1394,18 +1394,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetIQGainImbalance(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsIQGainImbalance, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsIQGainImbalance, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1427,18 +1427,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetIQQuadratureError(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsIQQuadratureError, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsIQQuadratureError, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1472,18 +1472,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchPeakActiveCde(string selectorString, double timeout, out double peakActiveCde, out int peakActiveCdeSpreadingFactor, out int peakActiveCdeCode, out RFmxWcdmaMXModAccPeakActiveCdeBranch peakActiveCdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchPeakActiveCDE(selectorString, timeout, out peakActiveCde, out peakActiveCdeSpreadingFactor, out peakActiveCdeCode, out peakActiveCdeBranch);
+				result = Session.Impl.ModAccFetchPeakActiveCDE(selectorString, timeout, out peakActiveCde, out peakActiveCdeSpreadingFactor, out peakActiveCdeCode, out peakActiveCdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1514,18 +1514,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchPeakCde(string selectorString, double timeout, out double peakCde, out int peakCdeCode, out RFmxWcdmaMXModAccPeakCdeBranch peakCdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchPeakCDE(selectorString, timeout, out peakCde, out peakCdeCode, out peakCdeBranch);
+				result = Session.Impl.ModAccFetchPeakCDE(selectorString, timeout, out peakCde, out peakCdeCode, out peakCdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1559,18 +1559,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchRcde(string selectorString, double timeout, out double peakRcde, out int peakRcdeSpreadingFactor, out int peakRcdeCode, out RFmxWcdmaMXModAccPeakRcdeBranch peakRcdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchRCDE(selectorString, timeout, out peakRcde, out peakRcdeSpreadingFactor, out peakRcdeCode, out peakRcdeBranch);
+				result = Session.Impl.ModAccFetchRCDE(selectorString, timeout, out peakRcde, out peakRcdeSpreadingFactor, out peakRcdeCode, out peakRcdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1618,18 +1618,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchEvmArray(string selectorString, double timeout, ref double[] rmsEvm, ref double[] peakEvm, ref double[] rho, ref double[] frequencyError, ref double[] chipRateError, ref double[] rmsMagnitudeError, ref double[] rmsPhaseError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModaccFetchEvmArray(selectorString, timeout, ref rmsEvm, ref peakEvm, ref rho, ref frequencyError, ref chipRateError, ref rmsMagnitudeError, ref rmsPhaseError);
+				result = Session.Impl.ModaccFetchEvmArray(selectorString, timeout, ref rmsEvm, ref peakEvm, ref rho, ref frequencyError, ref chipRateError, ref rmsMagnitudeError, ref rmsPhaseError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1662,18 +1662,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchIQImpairmentsArray(string selectorString, double timeout, ref double[] iqOriginOffset, ref double[] iqGainImbalance, ref double[] iqQuadratureError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchIQImpairmentsArray(selectorString, timeout, ref iqOriginOffset, ref iqGainImbalance, ref iqQuadratureError);
+				result = Session.Impl.ModAccFetchIQImpairmentsArray(selectorString, timeout, ref iqOriginOffset, ref iqGainImbalance, ref iqQuadratureError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1704,18 +1704,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchPeakCdeArray(string selectorString, double timeout, ref double[] peakCde, ref int[] peakCdeCode, ref RFmxWcdmaMXModAccPeakCdeBranch[] peakCdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModaccFetchPeakCdeArray(selectorString, timeout, ref peakCde, ref peakCdeCode, ref peakCdeBranch);
+				result = Session.Impl.ModaccFetchPeakCdeArray(selectorString, timeout, ref peakCde, ref peakCdeCode, ref peakCdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1749,18 +1749,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchPeakActiveCdeArray(string selectorString, double timeout, ref double[] peakActiveCde, ref int[] peakActiveCdeSpreadingFactor, ref int[] peakActiveCdeCode, ref RFmxWcdmaMXModAccPeakActiveCdeBranch[] peakActiveCdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModaccFetchPeakActiveCdeArray(selectorString, timeout, ref peakActiveCde, ref peakActiveCdeSpreadingFactor, ref peakActiveCdeCode, ref peakActiveCdeBranch);
+				result = Session.Impl.ModaccFetchPeakActiveCdeArray(selectorString, timeout, ref peakActiveCde, ref peakActiveCdeSpreadingFactor, ref peakActiveCdeCode, ref peakActiveCdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1794,18 +1794,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchRcdeArray(string selectorString, double timeout, ref double[] peakRcde, ref int[] peakRcdeSpreadingFactor, ref int[] peakRcdeCode, ref RFmxWcdmaMXModAccPeakRcdeBranch[] peakRcdeBranch)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModaccFetchRcdeArray(selectorString, timeout, ref peakRcde, ref peakRcdeSpreadingFactor, ref peakRcdeCode, ref peakRcdeBranch);
+				result = Session.Impl.ModaccFetchRcdeArray(selectorString, timeout, ref peakRcde, ref peakRcdeSpreadingFactor, ref peakRcdeCode, ref peakRcdeBranch);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1829,18 +1829,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchNumberofDetectedChannelsArray(string selectorString, double timeout, ref int[] numberofDetectedChannels)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModaccFetchNumberofDetectedChannelsArray(selectorString, timeout, ref numberofDetectedChannels);
+				result = Session.Impl.ModaccFetchNumberofDetectedChannelsArray(selectorString, timeout, ref numberofDetectedChannels);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1870,18 +1870,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int FetchMulticarrierIQImpairments(string selectorString, double timeout, out double multicarrierIQOriginOffset, out double multicarrierIQGainImbalance, out double multicarrierIQQuadratureError)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Impl.ModAccFetchMulticarrierIQImpairments(selectorString, timeout, out multicarrierIQOriginOffset, out multicarrierIQGainImbalance, out multicarrierIQQuadratureError);
+				result = Session.Impl.ModAccFetchMulticarrierIQImpairments(selectorString, timeout, out multicarrierIQOriginOffset, out multicarrierIQGainImbalance, out multicarrierIQQuadratureError);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1902,18 +1902,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetMultiCarrierIQOriginOffset(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsMultiCarrierIQOriginOffset, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsMultiCarrierIQOriginOffset, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1934,18 +1934,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetPschPower(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPschPower, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsPschPower, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1966,18 +1966,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetSschPower(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsSschPower, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsSschPower, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 
 		/// <summary>
@@ -1998,18 +1998,18 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// </returns>
 		public int GetDpchTimingOffset(string selectorString, out double value)
 		{
-			int __result;
+			int result;
 			try
 			{
 				Session.SessionFunctionLock.EnterReadLock();
 				selectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
-				__result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsDpchTimingOffset, selectorString, out value);
+				result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.ModAccResultsDpchTimingOffset, selectorString, out value);
 			}
 			finally
 			{
 				Session.SessionFunctionLock.ExitReadLock();
 			}
-			return __result;
+			return result;
 		}
 	}
 }

@@ -24,16 +24,16 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
 		public int ConfigureAveraging(string selectorString, RFmxWcdmaMXSemAveragingEnabled averagingEnabled, int averagingCount, RFmxWcdmaMXSemAveragingType averagingType)
 		{
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMConfigureAveraging(workingString, (int)averagingEnabled, averagingCount, (int)averagingType);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMConfigureAveraging(updatedSelectorString, (int)averagingEnabled, averagingCount, (int)averagingType);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
 
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -48,16 +48,16 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
 		public int ConfigureSweepTime(string selectorString, RFmxWcdmaMXSemSweepTimeAuto sweepTimeAuto, double sweepTimeInterval)
 		{
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMConfigureSweepTime(workingString, (int)sweepTimeAuto, sweepTimeInterval);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMConfigureSweepTime(updatedSelectorString, (int)sweepTimeAuto, sweepTimeInterval);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
 
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -71,17 +71,17 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetAveragingEnabled(string selectorString, out RFmxWcdmaMXSemAveragingEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int outValue;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAveragingEnabled, workingString, out outValue);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAveragingEnabled, updatedSelectorString, out outValue);
                 value = (RFmxWcdmaMXSemAveragingEnabled)outValue;
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -95,15 +95,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetAveragingEnabled(string selectorString, RFmxWcdmaMXSemAveragingEnabled value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAveragingEnabled, workingString, (int)value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAveragingEnabled, updatedSelectorString, (int)value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -117,15 +117,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetAveragingCount(string selectorString, out int value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAveragingCount, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAveragingCount, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -139,15 +139,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetAveragingCount(string selectorString, int value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAveragingCount, workingString, value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAveragingCount, updatedSelectorString, value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -161,17 +161,17 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetAveragingType(string selectorString, out RFmxWcdmaMXSemAveragingType value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int outValue;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAveragingType, workingString, out outValue);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAveragingType, updatedSelectorString, out outValue);
                 value = (RFmxWcdmaMXSemAveragingType)outValue;
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -185,15 +185,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetAveragingType(string selectorString, RFmxWcdmaMXSemAveragingType value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAveragingType, workingString, (int)value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAveragingType, updatedSelectorString, (int)value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -207,15 +207,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetMeasurementEnabled(string selectorString, out bool value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SemMeasurementEnabled, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SemMeasurementEnabled, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -229,15 +229,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetMeasurementEnabled(string selectorString, bool value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.SemMeasurementEnabled, workingString, value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.SemMeasurementEnabled, updatedSelectorString, value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -251,15 +251,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetAllTracesEnabled(string selectorString, out bool value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SemAllTracesEnabled, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SemAllTracesEnabled, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -273,15 +273,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetAllTracesEnabled(string selectorString, bool value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.SemAllTracesEnabled, workingString, value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetBool(RFmxWcdmaMXPropertyId.SemAllTracesEnabled, updatedSelectorString, value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -295,15 +295,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetNumberOfAnalysisThreads(string selectorString, out int value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemNumberOfAnalysisThreads, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemNumberOfAnalysisThreads, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -317,15 +317,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetNumberOfAnalysisThreads(string selectorString, int value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemNumberOfAnalysisThreads, workingString, value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemNumberOfAnalysisThreads, updatedSelectorString, value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -339,15 +339,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetSweepTimeInterval(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemSweepTimeInterval, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemSweepTimeInterval, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -361,15 +361,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetSweepTimeInterval(string selectorString, double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.SemSweepTimeInterval, workingString, value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetDouble(RFmxWcdmaMXPropertyId.SemSweepTimeInterval, updatedSelectorString, value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -383,17 +383,17 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetSweepTimeAuto(string selectorString, out RFmxWcdmaMXSemSweepTimeAuto value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int outValue;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemSweepTimeAuto, workingString, out outValue);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemSweepTimeAuto, updatedSelectorString, out outValue);
                 value = (RFmxWcdmaMXSemSweepTimeAuto)outValue;
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -407,15 +407,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetSweepTimeAuto(string selectorString, RFmxWcdmaMXSemSweepTimeAuto value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemSweepTimeAuto, workingString, (int)value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemSweepTimeAuto, updatedSelectorString, (int)value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -429,15 +429,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetCarrierIntegrationBandwidth(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemCarrierIntegrationBandwidth, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemCarrierIntegrationBandwidth, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -451,15 +451,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetNumberOfOffsets(string selectorString, out int value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemNumberOfOffsets, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemNumberOfOffsets, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -473,15 +473,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetOffsetStartFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemOffsetStartFrequency, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemOffsetStartFrequency, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -495,15 +495,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetOffsetStopFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemOffsetStopFrequency, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemOffsetStopFrequency, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -517,15 +517,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetOffsetRbwFilterBandwidth(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemOffsetRbwFilterBandwidth, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemOffsetRbwFilterBandwidth, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -539,17 +539,17 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetOffsetRbwFilterType(string selectorString, out RFmxWcdmaMXSemOffsetRbwFilterType value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int outValue;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemOffsetRbwFilterType, workingString, out outValue);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemOffsetRbwFilterType, updatedSelectorString, out outValue);
                 value = (RFmxWcdmaMXSemOffsetRbwFilterType)outValue;
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -563,15 +563,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetOffsetBandwidthIntegral(string selectorString, out int value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemOffsetBandwidthIntegral, workingString, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemOffsetBandwidthIntegral, updatedSelectorString, out value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -585,17 +585,17 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int GetAmplitudeCorrectionType(string selectorString, out RFmxWcdmaMXSemAmplitudeCorrectionType value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int outValue;
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAmplitudeCorrectionType, workingString, out outValue);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemAmplitudeCorrectionType, updatedSelectorString, out outValue);
                 value = (RFmxWcdmaMXSemAmplitudeCorrectionType)outValue;
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
 
         /// <summary>
@@ -609,15 +609,15 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the status code of the operation.</returns>
         public int SetAmplitudeCorrectionType(string selectorString, RFmxWcdmaMXSemAmplitudeCorrectionType value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string workingString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAmplitudeCorrectionType, workingString, (int)value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.SemAmplitudeCorrectionType, updatedSelectorString, (int)value);
             }
             finally { Session.SessionFunctionLock.ExitReadLock(); }
-            return __result;
+            return result;
         }
     }
 }

@@ -21,19 +21,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int FetchCarrierMeasurementArray(string selectorString, double timeout, ref double[] absoluteIntegratedPower, ref double[] relativeIntegratedPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchCarrierMeasurementArray(selectorString_, timeout, ref absoluteIntegratedPower, ref relativeIntegratedPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchCarrierMeasurementArray(updatedSelectorString, timeout, ref absoluteIntegratedPower, ref relativeIntegratedPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Fetches the absolute and relative integrated power of the measured carrier.</summary>
@@ -44,104 +44,104 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int FetchCarrierMeasurement(string selectorString, double timeout, out double absoluteIntegratedPower, out double relativeIntegratedPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchCarrierMeasurement(selectorString_, timeout, out absoluteIntegratedPower, out relativeIntegratedPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchCarrierMeasurement(updatedSelectorString, timeout, out absoluteIntegratedPower, out relativeIntegratedPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchLowerOffsetMarginArray(string selectorString, double timeout, ref RFmxWcdmaMXSemLowerOffsetMeasurementStatus[] measurementStatus, ref double[] margin, ref double[] marginFrequency, ref double[] marginAbsolutePower, ref double[] marginRelativePower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchLowerOffsetMarginArray(selectorString_, timeout, ref measurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchLowerOffsetMarginArray(updatedSelectorString, timeout, ref measurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchLowerOffsetMargin(string selectorString, double timeout, out RFmxWcdmaMXSemLowerOffsetMeasurementStatus measurementStatus, out double margin, out double marginFrequency, out double marginAbsolutePower, out double marginRelativePower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchLowerOffsetMargin(selectorString_, timeout, out measurementStatus, out margin, out marginFrequency, out marginAbsolutePower, out marginRelativePower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchLowerOffsetMargin(updatedSelectorString, timeout, out measurementStatus, out margin, out marginFrequency, out marginAbsolutePower, out marginRelativePower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchLowerOffsetPowerArray(string selectorString, double timeout, ref double[] absoluteIntegratedPower, ref double[] relativeIntegratedPower, ref double[] absolutePeakPower, ref double[] peakFrequency, ref double[] relativePeakPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchLowerOffsetPowerArray(selectorString_, timeout, ref absoluteIntegratedPower, ref relativeIntegratedPower, ref absolutePeakPower, ref peakFrequency, ref relativePeakPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchLowerOffsetPowerArray(updatedSelectorString, timeout, ref absoluteIntegratedPower, ref relativeIntegratedPower, ref absolutePeakPower, ref peakFrequency, ref relativePeakPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchLowerOffsetPower(string selectorString, double timeout, out double absoluteIntegratedPower, out double relativeIntegratedPower, out double absolutePeakPower, out double peakFrequency, out double relativePeakPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchLowerOffsetPower(selectorString_, timeout, out absoluteIntegratedPower, out relativeIntegratedPower, out absolutePeakPower, out peakFrequency, out relativePeakPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchLowerOffsetPower(updatedSelectorString, timeout, out absoluteIntegratedPower, out relativeIntegratedPower, out absolutePeakPower, out peakFrequency, out relativePeakPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchMeasurementStatus(string selectorString, double timeout, out RFmxWcdmaMXSemMeasurementStatus measurementStatus)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchMeasurementStatus(selectorString_, timeout, out measurementStatus);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchMeasurementStatus(updatedSelectorString, timeout, out measurementStatus);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Fetches the spectrum trace and emission masks.</summary>
@@ -153,19 +153,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int FetchSpectrum(string selectorString, double timeout, ref Spectrum<float> spectrum, ref Spectrum<float> relativeMask, ref Spectrum<float> absoluteMask)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SemFetchSpectrum(selectorString_, timeout, ref spectrum, ref relativeMask, ref absoluteMask);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SemFetchSpectrum(updatedSelectorString, timeout, ref spectrum, ref relativeMask, ref absoluteMask);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Fetches the spectrum trace and emission masks.</summary>
@@ -178,104 +178,104 @@ namespace NationalInstruments.RFmx.WcdmaMX
         [Obsolete("Use FetchSpectrum(string, double, ref Spectrum<float>, ref Spectrum<float>, ref Spectrum<float>) method instead.")]
         public int FetchSpectrum(string selectorString, double timeout, ref Spectrum<float> spectrum, ref float[] relativeMask, ref float[] absoluteMask)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchSpectrum(selectorString_, timeout, ref spectrum, ref relativeMask, ref absoluteMask);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchSpectrum(updatedSelectorString, timeout, ref spectrum, ref relativeMask, ref absoluteMask);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchTotalCarrierPower(string selectorString, double timeout, out double totalCarrierPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchTotalCarrierPower(selectorString_, timeout, out totalCarrierPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchTotalCarrierPower(updatedSelectorString, timeout, out totalCarrierPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchUpperOffsetMarginArray(string selectorString, double timeout, ref RFmxWcdmaMXSemUpperOffsetMeasurementStatus[] measurementStatus, ref double[] margin, ref double[] marginFrequency, ref double[] marginAbsolutePower, ref double[] marginRelativePower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchUpperOffsetMarginArray(selectorString_, timeout, ref measurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchUpperOffsetMarginArray(updatedSelectorString, timeout, ref measurementStatus, ref margin, ref marginFrequency, ref marginAbsolutePower, ref marginRelativePower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchUpperOffsetMargin(string selectorString, double timeout, out RFmxWcdmaMXSemUpperOffsetMeasurementStatus measurementStatus, out double margin, out double marginFrequency, out double marginAbsolutePower, out double marginRelativePower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchUpperOffsetMargin(selectorString_, timeout, out measurementStatus, out margin, out marginFrequency, out marginAbsolutePower, out marginRelativePower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchUpperOffsetMargin(updatedSelectorString, timeout, out measurementStatus, out margin, out marginFrequency, out marginAbsolutePower, out marginRelativePower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchUpperOffsetPowerArray(string selectorString, double timeout, ref double[] absoluteIntegratedPower, ref double[] relativeIntegratedPower, ref double[] absolutePeakPower, ref double[] peakFrequency, ref double[] relativePeakPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchUpperOffsetPowerArray(selectorString_, timeout, ref absoluteIntegratedPower, ref relativeIntegratedPower, ref absolutePeakPower, ref peakFrequency, ref relativePeakPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchUpperOffsetPowerArray(updatedSelectorString, timeout, ref absoluteIntegratedPower, ref relativeIntegratedPower, ref absolutePeakPower, ref peakFrequency, ref relativePeakPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         public int FetchUpperOffsetPower(string selectorString, double timeout, out double absoluteIntegratedPower, out double relativeIntegratedPower, out double absolutePeakPower, out double peakFrequency, out double relativePeakPower)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Impl.SEMFetchUpperOffsetPower(selectorString_, timeout, out absoluteIntegratedPower, out relativeIntegratedPower, out absolutePeakPower, out peakFrequency, out relativePeakPower);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Impl.SEMFetchUpperOffsetPower(updatedSelectorString, timeout, out absoluteIntegratedPower, out relativeIntegratedPower, out absolutePeakPower, out peakFrequency, out relativePeakPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the relative integrated power of the measured carrier.</summary>
@@ -284,19 +284,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetCarrierRelativeIntegratedPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierRelativeIntegratedPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierRelativeIntegratedPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the absolute integrated power of the measured carrier.</summary>
@@ -305,19 +305,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetCarrierAbsoluteIntegratedPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierAbsoluteIntegratedPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierAbsoluteIntegratedPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the absolute peak power within the carrier bandwidth.</summary>
@@ -326,19 +326,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetCarrierAbsolutePeakPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierAbsolutePeakPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierAbsolutePeakPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the frequency at which the peak power is measured within the carrier bandwidth.</summary>
@@ -347,19 +347,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetCarrierPeakFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierPeakFrequency, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsCarrierPeakFrequency, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the absolute peak power within the lower offset bandwidth.</summary>
@@ -368,19 +368,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetAbsolutePeakPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetAbsolutePeakPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetAbsolutePeakPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the frequency at which the peak power is measured within the lower offset bandwidth.</summary>
@@ -389,19 +389,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetPeakFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetPeakFrequency, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetPeakFrequency, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the margin between the emission mask and the measured spectrum in the lower offset.</summary>
@@ -410,19 +410,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetMargin(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMargin, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMargin, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the absolute power at the margin point in the lower offset.</summary>
@@ -431,19 +431,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetMarginAbsolutePower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMarginAbsolutePower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMarginAbsolutePower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the relative power at the margin point in the lower offset.</summary>
@@ -452,19 +452,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetMarginRelativePower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMarginRelativePower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMarginRelativePower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the total carrier power of the SEM measurement.</summary>
@@ -473,19 +473,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetTotalCarrierPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsTotalCarrierPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsTotalCarrierPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the measurement status of the SEM measurement.</summary>
@@ -494,20 +494,20 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetMeasurementStatus(string selectorString, out RFmxWcdmaMXSemMeasurementStatus value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemResultsMeasurementStatus, selectorString_, out int __value);
-                value = (RFmxWcdmaMXSemMeasurementStatus)__value;
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemResultsMeasurementStatus, updatedSelectorString, out int valueRaw);
+                value = (RFmxWcdmaMXSemMeasurementStatus)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the absolute integrated power of the measured upper offset.</summary>
@@ -516,19 +516,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetAbsoluteIntegratedPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetAbsoluteIntegratedPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetAbsoluteIntegratedPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the relative integrated power of the measured upper offset.</summary>
@@ -537,19 +537,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetRelativeIntegratedPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetRelativeIntegratedPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetRelativeIntegratedPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the absolute peak power within the upper offset bandwidth.</summary>
@@ -558,19 +558,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetAbsolutePeakPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetAbsolutePeakPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetAbsolutePeakPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the relative peak power within the upper offset bandwidth.</summary>
@@ -579,19 +579,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetRelativePeakPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetRelativePeakPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetRelativePeakPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the frequency at which the peak power is measured within the upper offset bandwidth.</summary>
@@ -600,19 +600,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetPeakFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetPeakFrequency, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetPeakFrequency, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the margin between the emission mask and the measured spectrum in the upper offset.</summary>
@@ -621,19 +621,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetMargin(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMargin, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMargin, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the absolute power at the margin point in the upper offset.</summary>
@@ -642,19 +642,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetMarginAbsolutePower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMarginAbsolutePower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMarginAbsolutePower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the relative power at the margin point in the upper offset.</summary>
@@ -663,19 +663,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetMarginRelativePower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMarginRelativePower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMarginRelativePower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the frequency of the margin point in the upper offset.</summary>
@@ -684,19 +684,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetMarginFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMarginFrequency, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMarginFrequency, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the absolute integrated power of the measured lower offset.</summary>
@@ -705,19 +705,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetAbsoluteIntegratedPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetAbsoluteIntegratedPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetAbsoluteIntegratedPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the relative integrated power of the measured lower offset.</summary>
@@ -726,19 +726,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetRelativeIntegratedPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetRelativeIntegratedPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetRelativeIntegratedPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the relative peak power within the lower offset bandwidth.</summary>
@@ -747,19 +747,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetRelativePeakPower(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetRelativePeakPower, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetRelativePeakPower, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the frequency of the margin point in the lower offset.</summary>
@@ -768,19 +768,19 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetMarginFrequency(string selectorString, out double value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMarginFrequency, selectorString_, out value);
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetDouble(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMarginFrequency, updatedSelectorString, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Gets the measurement status of the SEM measurement in the lower offset.</summary>
@@ -789,20 +789,20 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetLowerOffsetMeasurementStatus(string selectorString, out RFmxWcdmaMXSemLowerOffsetMeasurementStatus value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMeasurementStatus, selectorString_, out int __value);
-                value = (RFmxWcdmaMXSemLowerOffsetMeasurementStatus)__value;
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemResultsLowerOffsetMeasurementStatus, updatedSelectorString, out int valueRaw);
+                value = (RFmxWcdmaMXSemLowerOffsetMeasurementStatus)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
 
         /// <summary>Returns the measurement status of the SEM measurement in the upper offset.</summary>
@@ -811,20 +811,20 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// <returns>Returns the error code or warning from the method execution.</returns>
         public int GetUpperOffsetMeasurementStatus(string selectorString, out RFmxWcdmaMXSemUpperOffsetMeasurementStatus value)
         {
-            int __result;
+            int result;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string selectorString_ = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMeasurementStatus, selectorString_, out int __value);
-                value = (RFmxWcdmaMXSemUpperOffsetMeasurementStatus)__value;
+                string updatedSelectorString = RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SemResultsUpperOffsetMeasurementStatus, updatedSelectorString, out int valueRaw);
+                value = (RFmxWcdmaMXSemUpperOffsetMeasurementStatus)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
 
-            return __result;
+            return result;
         }
     }
 }

@@ -59,10 +59,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseSynchronizationMode, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseSynchronizationMode) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseSynchronizationMode, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseSynchronizationMode) valueRaw;
+                return result;
             }
             finally
             {
@@ -182,10 +182,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseSpectrumInverted, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseSpectrumInverted) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseSpectrumInverted, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseSpectrumInverted) valueRaw;
+                return result;
             }
             finally
             {
@@ -225,10 +225,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseTransientRemovalEnabled, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseTransientRemovalEnabled) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseTransientRemovalEnabled, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseTransientRemovalEnabled) valueRaw;
+                return result;
             }
             finally
             {
@@ -268,10 +268,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseRrcFilterEnabled, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseRrcFilterEnabled) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPhaseRrcFilterEnabled, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPhaseRrcFilterEnabled) valueRaw;
+                return result;
             }
             finally
             {
@@ -311,10 +311,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Boolean value_raw;
-                int __result__ = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SlotPhaseAllTracesEnabled, updatedSelectorString, out value_raw);
-                value = (System.Boolean) value_raw;
-                return __result__;
+                System.Boolean valueRaw;
+                int result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SlotPhaseAllTracesEnabled, updatedSelectorString, out valueRaw);
+                value = (System.Boolean) valueRaw;
+                return result;
             }
             finally
             {

@@ -59,10 +59,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPowerSynchronizationMode, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPowerSynchronizationMode) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPowerSynchronizationMode, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPowerSynchronizationMode) valueRaw;
+                return result;
             }
             finally
             {
@@ -182,10 +182,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPowerSpectrumInverted, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPowerSpectrumInverted) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPowerSpectrumInverted, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPowerSpectrumInverted) valueRaw;
+                return result;
             }
             finally
             {
@@ -225,10 +225,10 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Int32 value_raw;
-                int __result__ = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPowerRrcFilterEnabled, updatedSelectorString, out value_raw);
-                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPowerRrcFilterEnabled) value_raw;
-                return __result__;
+                System.Int32 valueRaw;
+                int result = Session.Properties.GetInt(RFmxWcdmaMXPropertyId.SlotPowerRrcFilterEnabled, updatedSelectorString, out valueRaw);
+                value = (global::NationalInstruments.RFmx.WcdmaMX.RFmxWcdmaMXSlotPowerRrcFilterEnabled) valueRaw;
+                return result;
             }
             finally
             {
