@@ -1,4 +1,3 @@
-using NationalInstruments.RFmx.InstrMX;
 
 namespace NationalInstruments.RFmx.WcdmaMX
 {

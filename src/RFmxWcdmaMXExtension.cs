@@ -1,4 +1,3 @@
-using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.WcdmaMX.Internal;
 
 namespace NationalInstruments.RFmx.InstrMX

@@ -1,7 +1,5 @@
 using NationalInstruments.RFmx.WcdmaMX.Internal;
-using System;
 using System.Diagnostics.CodeAnalysis;
-using System.Linq;
 
 namespace NationalInstruments.RFmx.WcdmaMX
 {

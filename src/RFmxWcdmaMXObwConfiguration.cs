@@ -159,7 +159,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string newSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ObwAveragingCount, newSelectorString, (Int32)(value));
+                error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ObwAveragingCount, newSelectorString, value);
             }
             finally
             {
@@ -368,7 +368,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string newSelectorString = NationalInstruments.RFmx.WcdmaMX.Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ObwNumberOfAnalysisThreads, newSelectorString, (Int32)(value));
+                error = Session.Properties.SetInt(RFmxWcdmaMXPropertyId.ObwNumberOfAnalysisThreads, newSelectorString, value);
             }
             finally
             {

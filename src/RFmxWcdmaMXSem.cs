@@ -1,4 +1,3 @@
-using NationalInstruments;
 using NationalInstruments.RFmx.WcdmaMX;
 
 namespace NationalInstruments.RFmx.WcdmaMX
@@ -10,8 +9,6 @@ namespace NationalInstruments.RFmx.WcdmaMX
     {
         private RFmxWcdmaMXSemConfiguration _config;
         private RFmxWcdmaMXSemResults _results;
-        private RFmxWcdmaMX _session { get; set; }
-        private string _channelName { get; set; }
 
         internal RFmxWcdmaMXSem(RFmxWcdmaMX session)
             :base(session)

@@ -1,6 +1,5 @@
 using NationalInstruments.RFmx.WcdmaMX.Internal;
 using System;
-using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
 

@@ -311,9 +311,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                System.Boolean valueRaw;
-                int result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SlotPhaseAllTracesEnabled, updatedSelectorString, out valueRaw);
-                value = (System.Boolean) valueRaw;
+                int result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SlotPhaseAllTracesEnabled, updatedSelectorString, out value);
                 return result;
             }
             finally

@@ -1,8 +1,6 @@
-using NationalInstruments.Restricted;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using System;
-using System.Linq;
 using System.Runtime.InteropServices;
 #pragma warning disable 1591
 namespace NationalInstruments.RFmx.WcdmaMX.Internal

@@ -1,5 +1,4 @@
 using System;
-using System.Security;
 using NationalInstruments.RFmx.InstrMX.Internal;
 
 namespace NationalInstruments.RFmx.WcdmaMX.Internal

@@ -1,4 +1,3 @@
-using System;
 using NationalInstruments.RFmx.InstrMX;
 
 namespace NationalInstruments.RFmx.WcdmaMX.Internal
