@@ -452,7 +452,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// Specifies whether RFmx uses the value of the RFMX_WCDMA_MX_ATTR_OBW_RBW_FILTER_BANDWIDTH attribute
         /// as the RBW or sets the RBW internally to a default value specified for each mode. 
         /// <para></para>
-        /// Refer to the <i>Fine RBW</i> section in the TELRAVIK-RFmx WCDMA MX Help for more information about the 
+        /// Refer to the <i>Fine RBW</i> section in the RFmx WCDMA help for more information about the 
         /// default values.
         /// <para></para>
         /// Default Value: RFMX_WCDMA_MX_VALUE_OBW_RBW_FILTER_AUTO_BANDWIDTH_FALSE 
@@ -481,7 +481,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
         /// Specifies whether RFmx uses the value of the RFMX_WCDMA_MX_ATTR_OBW_RBW_FILTER_BANDWIDTH attribute
         /// as the RBW or sets the RBW internally to a default value specified for each mode. 
         /// <para></para>
-        /// Refer to the <i>Fine RBW</i> section in the TELRAVIK-RFmx WCDMA MX Help for more information about the 
+        /// Refer to the <i>Fine RBW</i> section in the RFmx WCDMA help for more information about the 
         /// default values.
         /// <para></para>
         /// Default Value: RFMX_WCDMA_MX_VALUE_OBW_RBW_FILTER_AUTO_BANDWIDTH_FALSE 

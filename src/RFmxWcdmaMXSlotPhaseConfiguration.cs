@@ -311,8 +311,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = Internal.RFmxWcdmaMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int result = Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SlotPhaseAllTracesEnabled, updatedSelectorString, out value);
-                return result;
+                return Session.Properties.GetBool(RFmxWcdmaMXPropertyId.SlotPhaseAllTracesEnabled, updatedSelectorString, out value);
             }
             finally
             {

@@ -8,7 +8,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
   /// <include file="WcdmaMXdocs.xml" path='docs/class[@name="RFmxWcdmaMXImpl"]/*' />
   internal sealed class RFmxWcdmaMXImpl : RFmxWcdmaMXSubObject, IDisposable
   {
-     private const int WcdmaMXInstrumentMode = 16;
+     internal const int WcdmaMXInstrumentMode = 16;
 
      private RFmxInstrMX _instrSession; 
 
@@ -1059,17 +1059,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Int32 returnValue ;
        Single[] waveform_array = null;
 
-        Double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        Double x0 = 0.0, dx = 0.0;
         Int32 actualArraySize = 0;
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchEVMTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref waveform_array, returnedWaveformLength, out actualArraySize));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchEVMTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref waveform_array, returnedWaveformLength, out actualArraySize));
         if(returnValue >= 0)
         {
             waveform = waveform ?? new AnalogWaveform<Single>(actualArraySize);
             var waveformAnalogWaveformService = ((IServiceProvider)waveform).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
                   waveformAnalogWaveformService.InvalidateData();
             waveform_array = waveformAnalogWaveformService.RequestBuffer(actualArraySize).Array;
-            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchEVMTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref waveform_array, actualArraySize, out returnedWaveformLength));
-            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchEVMTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref waveform_array, actualArraySize, out returnedWaveformLength));
+            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
             waveformAnalogWaveformService.OnChanged(0, waveform.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
         }
         return returnValue;
@@ -1105,17 +1105,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Int32 returnValue ;
        Single[] magnitudeErrorV = null;
 
-        Double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        Double x0 = 0.0, dx = 0.0;
         Int32 actualArraySize = 0;
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref magnitudeErrorV, traceLength, out actualArraySize));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref magnitudeErrorV, traceLength, out actualArraySize));
         if(returnValue >= 0)
         {
             magnitudeError = magnitudeError ?? new AnalogWaveform<Single>(actualArraySize);
             var waveformAnalogWaveformService = ((IServiceProvider)magnitudeError).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
                   waveformAnalogWaveformService.InvalidateData();
             magnitudeErrorV = waveformAnalogWaveformService.RequestBuffer(actualArraySize).Array;
-            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref magnitudeErrorV, actualArraySize, out traceLength));
-            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchMagnitudeErrorTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref magnitudeErrorV, actualArraySize, out traceLength));
+            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
             waveformAnalogWaveformService.OnChanged(0, magnitudeError.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
         }
         return returnValue;
@@ -1182,17 +1182,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Int32 returnValue ;
        Single[] waveform_array = null;
 
-        Double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        Double x0 = 0.0, dx = 0.0;
         Int32 actualArraySize = 0;
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref waveform_array, returnedWaveformLength, out actualArraySize));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref waveform_array, returnedWaveformLength, out actualArraySize));
         if(returnValue >= 0)
         {
             phaseError = phaseError ?? new AnalogWaveform<Single>(actualArraySize);
             var waveformAnalogWaveformService = ((IServiceProvider)phaseError).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
                   waveformAnalogWaveformService.InvalidateData();
             waveform_array = waveformAnalogWaveformService.RequestBuffer(actualArraySize).Array;
-            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref waveform_array, actualArraySize, out returnedWaveformLength));
-            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref waveform_array, actualArraySize, out returnedWaveformLength));
+            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
             waveformAnalogWaveformService.OnChanged(0, phaseError.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
         }
         return returnValue;
@@ -1280,17 +1280,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
        Int32 returnedWaveformLength = 0;
         Int32 returnValue ;
        ComplexSingle[] waveform_array = null;
-        Double dtSampleInterval, dtTimeOffset;
+        Double x0, dx;
         Int32 actualArraySize = 0;
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchReferenceWaveform(InstrHandle,selectorString ,  timeout, out  dtSampleInterval, out  dtTimeOffset, ref waveform_array,returnedWaveformLength, out actualArraySize));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchReferenceWaveform(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref waveform_array,returnedWaveformLength, out actualArraySize));
         if(returnValue >= 0)
         {
             referenceWaveform = referenceWaveform ?? new ComplexWaveform<ComplexSingle>(actualArraySize);
             var waveformComplexWaveformService = ((IServiceProvider)referenceWaveform).GetService(typeof(IComplexWaveformService2<ComplexSingle>)) as IComplexWaveformService2<ComplexSingle>;
                   waveformComplexWaveformService.InvalidateData();
             waveform_array = waveformComplexWaveformService.RequestBuffer(actualArraySize).Array;
-            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchReferenceWaveform(InstrHandle,selectorString ,  timeout, out  dtSampleInterval, out  dtTimeOffset, ref waveform_array, actualArraySize, out returnedWaveformLength));
-            waveformComplexWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dtTimeOffset), new PrecisionTimeSpan(dtSampleInterval)));
+            returnValue = TestForError(RFmxWcdmaMXNativeMethods.ModAccFetchReferenceWaveform(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref waveform_array, actualArraySize, out returnedWaveformLength));
+            waveformComplexWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
             waveformComplexWaveformService.OnChanged(0, referenceWaveform.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
         }
         return returnValue;
@@ -2721,8 +2721,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
     /// </returns>
     internal static string[] SplitStringByComma(string commaSeperatedString)
     {
-        string[] splitstrings = commaSeperatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-        return splitstrings;
+        return commaSeperatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
     }
 
     /// <summary>
@@ -3048,17 +3047,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Single[] chipPhaseError_array = null;
         Int32 chipPhaseErrorLength = 0;
         Int32 returnedChipPhaseErrorLength = 0;
-        double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        double x0 = 0.0, dx = 0.0;
       
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref chipPhaseError_array, chipPhaseErrorLength, out returnedChipPhaseErrorLength));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref chipPhaseError_array, chipPhaseErrorLength, out returnedChipPhaseErrorLength));
                 if (returnValue >= 0)
                 {
                             chipPhaseError = chipPhaseError ?? new AnalogWaveform<Single>(returnedChipPhaseErrorLength);
                             var waveformAnalogWaveformService = ((IServiceProvider)chipPhaseError).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
                             waveformAnalogWaveformService.InvalidateData();
                             chipPhaseError_array = waveformAnalogWaveformService.RequestBuffer(returnedChipPhaseErrorLength).Array;
-                            returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref chipPhaseError_array, returnedChipPhaseErrorLength, out chipPhaseErrorLength));
-                            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+                            returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref chipPhaseError_array, returnedChipPhaseErrorLength, out chipPhaseErrorLength));
+                            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
                             waveformAnalogWaveformService.OnChanged(0, chipPhaseError.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
                 }
         return returnValue;
@@ -3078,17 +3077,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Single[] chipPhaseErrorLinearFit_array = null;
         Int32 chipPhaseErrorLinearFitLength = 0;
         Int32 returnedChipPhaseErrorLinearFitLength = 0;
-        double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        double x0 = 0.0, dx = 0.0;
       
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorLinearFitTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref chipPhaseErrorLinearFit_array, chipPhaseErrorLinearFitLength, out returnedChipPhaseErrorLinearFitLength));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorLinearFitTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref chipPhaseErrorLinearFit_array, chipPhaseErrorLinearFitLength, out returnedChipPhaseErrorLinearFitLength));
                 if (returnValue >= 0)
                 {
                             chipPhaseErrorLinearFit = chipPhaseErrorLinearFit ?? new AnalogWaveform<Single>(returnedChipPhaseErrorLinearFitLength);
                             var waveformAnalogWaveformService = ((IServiceProvider)chipPhaseErrorLinearFit).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
                             waveformAnalogWaveformService.InvalidateData();
                             chipPhaseErrorLinearFit_array = waveformAnalogWaveformService.RequestBuffer(returnedChipPhaseErrorLinearFitLength).Array;
-                            returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorLinearFitTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref chipPhaseErrorLinearFit_array, returnedChipPhaseErrorLinearFitLength, out chipPhaseErrorLinearFitLength));
-                            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+                            returnValue = TestForError(RFmxWcdmaMXNativeMethods.SlotPhaseFetchChipPhaseErrorLinearFitTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref chipPhaseErrorLinearFit_array, returnedChipPhaseErrorLinearFitLength, out chipPhaseErrorLinearFitLength));
+                            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
                             waveformAnalogWaveformService.OnChanged(0, chipPhaseErrorLinearFit.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
                 }
         return returnValue;
@@ -3108,17 +3107,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Single[] evm_array = null;
         Int32 evmLength = 0;
         Int32 returnedEvmLength = 0;
-        double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        double x0 = 0.0, dx = 0.0;
 
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchEvmTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref evm_array, evmLength, out returnedEvmLength));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchEvmTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref evm_array, evmLength, out returnedEvmLength));
                 if (returnValue >= 0)
                 {
                             evm = evm ?? new AnalogWaveform<Single>(returnedEvmLength);
                             var waveformAnalogWaveformService = ((IServiceProvider)evm).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
                             waveformAnalogWaveformService.InvalidateData();
                             evm_array = waveformAnalogWaveformService.RequestBuffer(returnedEvmLength).Array;
-                            returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchEvmTrace(InstrHandle,selectorString ,  timeout, out  evmTimingSampleInterval, out  evmTimingTimeOffset, ref evm_array, returnedEvmLength, out evmLength));
-                            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+                            returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchEvmTrace(InstrHandle,selectorString ,  timeout, out  x0, out  dx, ref evm_array, returnedEvmLength, out evmLength));
+                            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
                             waveformAnalogWaveformService.OnChanged(0, evm.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
                 }
         return returnValue;
@@ -3166,17 +3165,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Single[] magnitudeError_array = null;
         Int32 magnitudeErrorLength = 0;
         Int32 returnedMagnitudeErrorLength = 0;
-        double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        double x0 = 0.0, dx = 0.0;
 
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out evmTimingSampleInterval, out evmTimingTimeOffset, ref magnitudeError_array, magnitudeErrorLength, out returnedMagnitudeErrorLength));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out x0, out dx, ref magnitudeError_array, magnitudeErrorLength, out returnedMagnitudeErrorLength));
         if (returnValue >= 0)
         {
             magnitudeError = magnitudeError ?? new AnalogWaveform<Single>(returnedMagnitudeErrorLength);
             var waveformAnalogWaveformService = ((IServiceProvider)magnitudeError).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
             waveformAnalogWaveformService.InvalidateData();
             magnitudeError_array = waveformAnalogWaveformService.RequestBuffer(returnedMagnitudeErrorLength).Array;
-            returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out evmTimingSampleInterval, out evmTimingTimeOffset, ref magnitudeError_array, returnedMagnitudeErrorLength, out magnitudeErrorLength));
-            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+            returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchMagnitudeErrorTrace(InstrHandle, selectorString, timeout, out x0, out dx, ref magnitudeError_array, returnedMagnitudeErrorLength, out magnitudeErrorLength));
+            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
             waveformAnalogWaveformService.OnChanged(0, magnitudeError.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
         }
         return returnValue;
@@ -3197,17 +3196,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
         Single[] phaseError_array = null;
         Int32 phaseErrorLength = 0;
         Int32 returnedPhaseErrorLength = 0;
-        double evmTimingSampleInterval = 0.0, evmTimingTimeOffset = 0.0;
+        double x0 = 0.0, dx = 0.0;
 
-        returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out evmTimingSampleInterval, out evmTimingTimeOffset, ref phaseError_array, phaseErrorLength, out returnedPhaseErrorLength));
+        returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out x0, out dx, ref phaseError_array, phaseErrorLength, out returnedPhaseErrorLength));
         if (returnValue >= 0)
         {
             phaseError = phaseError ?? new AnalogWaveform<Single>(returnedPhaseErrorLength);
             var waveformAnalogWaveformService = ((IServiceProvider)phaseError).GetService(typeof(IAnalogWaveformService2<Single>)) as IAnalogWaveformService2<Single>;
             waveformAnalogWaveformService.InvalidateData();
             phaseError_array = waveformAnalogWaveformService.RequestBuffer(returnedPhaseErrorLength).Array;
-            returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out evmTimingSampleInterval, out evmTimingTimeOffset, ref phaseError_array, returnedPhaseErrorLength, out phaseErrorLength));
-            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(evmTimingTimeOffset), new PrecisionTimeSpan(evmTimingSampleInterval)));
+            returnValue = TestForError(RFmxWcdmaMXNativeMethods.QevmFetchPhaseErrorTrace(InstrHandle, selectorString, timeout, out x0, out dx, ref phaseError_array, returnedPhaseErrorLength, out phaseErrorLength));
+            waveformAnalogWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(dx), new PrecisionTimeSpan(x0)));
             waveformAnalogWaveformService.OnChanged(0, phaseError.SampleCount, WaveformChangeType.Data | WaveformChangeType.Timing);
         }
         return returnValue;

@@ -294,16 +294,14 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
             {
                 {
                     frequencyReferenceSourcePtr = new System.Text.StringBuilder(frequencyReferenceSource);
-                    int ret = ConfigureFrequencyReference64(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
-                    return ret;
+                    return ConfigureFrequencyReference64(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
                 }
             }
             else
             {
                 {
                     frequencyReferenceSourcePtr = new System.Text.StringBuilder(frequencyReferenceSource);
-                    int ret = ConfigureFrequencyReference32(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
-                    return ret;
+                    return ConfigureFrequencyReference32(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
                 }
             }
         }

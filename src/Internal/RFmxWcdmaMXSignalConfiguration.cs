@@ -61,7 +61,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
                     {
                         if (signalConfiguration.SignalConfigurationName.Equals(RFmxWcdmaMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
                         {
-                            instrSession.Impl.CreateDefaultSignalConfiguration(RFmxWcdmaMX.DefaultSignalNameUserVisible, ((int)Math.Log(16, 2)) + 1);
+                            instrSession.Impl.CreateDefaultSignalConfiguration(RFmxWcdmaMX.DefaultSignalNameUserVisible, ((int)Math.Log(RFmxWcdmaMXImpl.WcdmaMXInstrumentMode, 2)) + 1);
                         }
                         else
                         {
