@@ -108,7 +108,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
 		/// <para>
 		/// Returns the total carrier power in the first carrier being measured in ACP measurement. The units are dBm.
 		/// absolutePower[0] corresponds to total carrier power in the 1st carrier, and also equals the total power of
-		///  carriers (aggregate power for all the carric rs present in the spectrum but excludes the leakage power).
+		///  carriers (aggregate power for all the carriers present in the spectrum but excludes the leakage power).
 		/// </para>
 		/// </param>
 		/// <param name="relativePower">
@@ -199,7 +199,7 @@ namespace NationalInstruments.RFmx.WcdmaMX
 
 		/// <summary>
 		/// <para>
-		/// Returns lower RelAtive, upper RelAtive, and lower AbsOlute, and upper AbsOlute power array from the spectrum for
+		/// Returns lower relative, upper relative, lower absolute, and upper absolute power array from the spectrum for
 		/// Adjacent Channel Power for the measurement interval.</para>
 		/// </summary>
 		/// <param name="selectorString">

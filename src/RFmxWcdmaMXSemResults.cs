@@ -1,6 +1,5 @@
 using NationalInstruments.RFmx.WcdmaMX.Internal;
 using System;
-using System.Diagnostics.CodeAnalysis;
 
 
 namespace NationalInstruments.RFmx.WcdmaMX

@@ -1,7 +1,6 @@
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using System;
-using System.Runtime.InteropServices;
 #pragma warning disable 1591
 namespace NationalInstruments.RFmx.WcdmaMX.Internal
 {
@@ -455,8 +454,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
     /// <param name="frequencyReferenceFrequency"> specifies the frequency reference frequency in Hz.</param>
     internal int ConfigureFrequencyReference(string channelName, string frequencyReferenceSource, double frequencyReferenceFrequency)
     {
-        int error = RFmxWcdmaMXNativeMethods.ConfigureFrequencyReference(InstrHandle, channelName, frequencyReferenceSource, frequencyReferenceFrequency);
-        return TestForError(error);
+        return TestForError(RFmxWcdmaMXNativeMethods.ConfigureFrequencyReference(InstrHandle, channelName, frequencyReferenceSource, frequencyReferenceFrequency));
        
     }
     /// <summary>
@@ -851,9 +849,9 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
     /// </param>
     internal int GetAttributeBool(string selectorString, Int32 attributeIdentifier, out Boolean attrVal)
     {
-        int success;
-        int returnValue = TestForError(RFmxWcdmaMXNativeMethods.GetAttributeI32(InstrHandle, selectorString, attributeIdentifier, out success));
-        attrVal = Convert.ToBoolean(success);
+        int valueInternal;
+        int returnValue = TestForError(RFmxWcdmaMXNativeMethods.GetAttributeI32(InstrHandle, selectorString, attributeIdentifier, out valueInternal));
+        attrVal = Convert.ToBoolean(valueInternal);
         return returnValue;
     }
 
@@ -2858,17 +2856,17 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
     internal int AnalyzeSpectrum(string selectorString, string resultName, Spectrum<Single> spectrum, Boolean reset, out bool averagingDone)
     {        
         double xIncrement = 0;
-        double t0 = 0;
+        double x0 = 0;
         Single[] spectrumArray = null;
         int numberOfSamples = 0;
         if (spectrum != null)
         {
             xIncrement = spectrum.FrequencyIncrement;
-            t0 = spectrum.StartFrequency;
+            x0 = spectrum.StartFrequency;
             numberOfSamples = spectrum.SampleCount;
             spectrumArray = spectrum.GetData();
         }
-       Int32 status = RFmxWcdmaMXNativeMethods.AnalyzeSpectrum(InstrHandle,selectorString , resultName, t0, xIncrement, spectrumArray, numberOfSamples, reset, out  averagingDone);
+       Int32 status = RFmxWcdmaMXNativeMethods.AnalyzeSpectrum(InstrHandle,selectorString , resultName, x0, xIncrement, spectrumArray, numberOfSamples, reset, out  averagingDone);
         TestForError(status);
         return status;
     }
@@ -2909,18 +2907,18 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
     /// <param name="reserved"> reserved.</param>
     internal int AnalyzeSpectrum1Waveform(string selectorString, string resultName, Spectrum<Single> spectrum, Boolean reset, Int64 reserved)
     {
-        double t0 = 0;
+        double x0 = 0;
         double xIncrement = 0;
         int numberOfSamples = 0;
         Single[] spectrumArray = null;
         if (spectrum != null)
         {
-            t0 = spectrum.StartFrequency;
+            x0 = spectrum.StartFrequency;
             xIncrement = spectrum.FrequencyIncrement;
             numberOfSamples = spectrum.SampleCount;
             spectrumArray = spectrum.GetData();
         }
-        return TestForError(RFmxWcdmaMXNativeMethods.AnalyzeSpectrum1Waveform(InstrHandle, selectorString, resultName, t0, xIncrement, spectrumArray, numberOfSamples, reset, reserved));
+        return TestForError(RFmxWcdmaMXNativeMethods.AnalyzeSpectrum1Waveform(InstrHandle, selectorString, resultName, x0, xIncrement, spectrumArray, numberOfSamples, reset, reserved));
     }
 
     /// <summary>
