@@ -289,19 +289,16 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
 
         internal static int ConfigureFrequencyReference(RFmxInstrMXHandle instrumentHandle, string channelName, string frequencyReferenceSource, double frequencyReferenceFrequency)
         {
-            StringBuilder frequencyReferenceSourcePtr;
             if (RFmxWcdmaMXNativeMethods.IsSixtyFourBitProcess)
             {
                 {
-                    frequencyReferenceSourcePtr = new System.Text.StringBuilder(frequencyReferenceSource);
-                    return ConfigureFrequencyReference64(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
+                    return ConfigureFrequencyReference64(instrumentHandle, channelName, new System.Text.StringBuilder(frequencyReferenceSource), frequencyReferenceFrequency);
                 }
             }
             else
             {
                 {
-                    frequencyReferenceSourcePtr = new System.Text.StringBuilder(frequencyReferenceSource);
-                    return ConfigureFrequencyReference32(instrumentHandle, channelName, frequencyReferenceSourcePtr, frequencyReferenceFrequency);
+                    return ConfigureFrequencyReference32(instrumentHandle, channelName, new System.Text.StringBuilder(frequencyReferenceSource), frequencyReferenceFrequency);
                 }
             }
         }

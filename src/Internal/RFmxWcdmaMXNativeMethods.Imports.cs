@@ -391,7 +391,7 @@ namespace NationalInstruments.RFmx.WcdmaMX.Internal
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_SEMCfgSweepTime", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 		static extern int SEMConfigureSweepTime64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int sweepTimeAuto, double sweepTimeInterval);
 		[System.Runtime.InteropServices.DllImport(NativeDllName32, EntryPoint = "RFmxWCDMA_SEMFetchCarrierMeasurement", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
-		static extern int SEMFetchCarrierMeasurement32(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double absolutePeakPower, out double relativePower);
+		static extern int SEMFetchCarrierMeasurement32(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double absoluteIntegratedPower, out double relativeIntegratedPower);
 		[System.Runtime.InteropServices.DllImport(NativeDllName64, EntryPoint = "RFmxWCDMA_SEMFetchCarrierMeasurement", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 		static extern int SEMFetchCarrierMeasurement64(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, double timeout, out double absoluteIntegratedPower, out double relativeIntegratedPower);
 		[System.Runtime.InteropServices.DllImport(NativeDllName32, EntryPoint = "RFmxWCDMA_SEMFetchCarrierMeasurementArray", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
