@@ -1,4 +1,3 @@
-
 namespace NationalInstruments.RFmx.WcdmaMX
 {
     /// <summary>

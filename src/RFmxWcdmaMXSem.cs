@@ -1,5 +1,3 @@
-using NationalInstruments.RFmx.WcdmaMX;
-
 namespace NationalInstruments.RFmx.WcdmaMX
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using NationalInstruments.RFmx.InstrMX;
-
 namespace NationalInstruments.RFmx.WcdmaMX.Internal
 {
     #region RFmxWcdmaMXProperties
